@@ -1,3 +1,5 @@
+using Gensokun.Core.Settings;
+
 namespace Gensokun.Core.Engine;
 
 /// <summary>High-speed/low-speed behaviour, edge slow and wheel policy in one place.</summary>
@@ -14,4 +16,14 @@ public sealed record EngineConfig(
     bool WheelSpeedChangeEnabled,
     WheelPolicySnapshot WheelPolicy,
     bool WindowEdgeSlowEnabled,
-    int WindowEdgeSlowThreshold);
+    int WindowEdgeSlowThreshold)
+{
+    public static EngineConfig From(AppSettings s) => new(
+        s.Slow.Enabled, s.Slow.Speed, s.Slow.VKey, s.Slow.ToggleMode,
+        s.Fast.Enabled, s.Fast.Speed, s.Fast.VKey, s.Fast.ToggleMode,
+        s.BoostLevel,
+        s.WheelSpeedChangeEnabled,
+        WheelPolicySnapshot.From(s),
+        s.WindowEdgeSlowEnabled,
+        s.WindowEdgeSlowThreshold);
+}
