@@ -127,7 +127,7 @@ public partial class App : Application
         if (settings.WheelDirectionReversed) flags |= ShellFeatureFlags.WheelReverse;
         if (settings.WheelInertiaEnabled) flags |= ShellFeatureFlags.WheelInertia;
         if (settings.MagnifierEnabled) flags |= ShellFeatureFlags.Magnifier;
-        if (settings.WheelAppScope == WheelAppScope.OnlyEnabled) flags |= ShellFeatureFlags.WheelTogglesEnabled;
+        if (settings.WheelAppScope != WheelScope.Include) flags |= ShellFeatureFlags.WheelTogglesEnabled;
         return flags;
     }
 
