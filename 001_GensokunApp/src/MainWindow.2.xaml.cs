@@ -111,7 +111,7 @@ namespace Gensokun.App
                         string propName = e.PropertyName;
                         // A sender that is not a WheelAppRuleItem gives null here. No binding is
                         // then refreshed and only CompleteUpdate runs.
-                        global::WheelAppRuleItem dataSource = sender as global::WheelAppRuleItem;
+                        global::Gensokun.App.WheelAppRuleItem dataSource = sender as global::Gensokun.App.WheelAppRuleItem;
                         // A null or empty property name means every property may have changed, so
                         // all twelve bindings are refreshed from the item.
                         if (string.IsNullOrEmpty(propName))
@@ -182,7 +182,7 @@ namespace Gensokun.App
                     }
                 }
 
-                public void UpdateChildListeners_(global::WheelAppRuleItem obj)
+                public void UpdateChildListeners_(global::Gensokun.App.WheelAppRuleItem obj)
                 {
                     MainWindow_obj49_Bindings bindings = TryGetBindingObject();
                     if (bindings != null)
@@ -284,7 +284,6 @@ namespace Gensokun.App
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2607")]
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.GensokunVtableClasses.Gensokun_App_MainWindowWinRTTypeDetails))]
         private partial class MainWindow_obj1_Bindings :
             global::Microsoft.UI.Xaml.Markup.IComponentConnector,
             IMainWindow_Bindings
@@ -313,111 +312,111 @@ namespace Gensokun.App
             private global::Microsoft.UI.Xaml.Controls.NavigationViewItem obj11;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj17;
             private global::Microsoft.UI.Xaml.Controls.HyperlinkButton obj19;
-            private global::CommunityToolkit.WinUI.Controls.SettingsExpander obj21;
-            private global::Microsoft.UI.Xaml.Controls.ComboBox obj22;
+            private global::CommunityToolkit.WinUI.Controls.SettingsExpander masterExpander;
+            private global::Microsoft.UI.Xaml.Controls.ComboBox WheelScopeSelector;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj23;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj24;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj25;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj26;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj27;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj28;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj29;
-            private global::Microsoft.UI.Xaml.Controls.TextBlock obj30;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard wheelGlobalCard1;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard wheelGlobalCard2;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard wheelGlobalCard3;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard wheelAppListCard;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock wheelScopeListHeaderText;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj31;
-            private global::Microsoft.UI.Xaml.Controls.ItemsControl obj32;
-            private global::Microsoft.UI.Xaml.Controls.ItemsControl obj33;
+            private global::Microsoft.UI.Xaml.Controls.ItemsControl wheelAppRuleList;
+            private global::Microsoft.UI.Xaml.Controls.ItemsControl wheelAppDraftList;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj35;
-            private global::Microsoft.UI.Xaml.Controls.Slider obj66;
+            private global::Microsoft.UI.Xaml.Controls.Slider WheelScrollAmountSlider;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj67;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj68;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch WheelInertiaToggle;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj69;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj70;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj71;
-            private global::CommunityToolkit.WinUI.Controls.SettingsExpander obj72;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch WheelDirectionToggle;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard magnifierCard;
+            private global::CommunityToolkit.WinUI.Controls.SettingsExpander MagnifierExpander;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj73;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj74;
             private global::Microsoft.UI.Xaml.Controls.Grid obj75;
-            private global::Microsoft.UI.Xaml.Controls.ComboBox obj76;
+            private global::Microsoft.UI.Xaml.Controls.ComboBox LanguageSelector;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj77;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj78;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj79;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj80;
             private global::Microsoft.UI.Xaml.Controls.Button obj81;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj82;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj83;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch RunAtStartupToggle;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj84;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj85;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch MagnifierToggle;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj86;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj87;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj88;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj89;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj90;
             private global::Microsoft.UI.Xaml.Controls.StackPanel obj91;
-            private global::Microsoft.UI.Xaml.Controls.Slider obj92;
+            private global::Microsoft.UI.Xaml.Controls.Slider MagnifierDelaySlider;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj93;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj94;
-            private global::Microsoft.UI.Xaml.Controls.ComboBox obj95;
+            private global::Microsoft.UI.Xaml.Controls.ComboBox MagnifierMonitorSelector;
             private global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton obj96;
             private global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton obj97;
-            private global::Microsoft.UI.Xaml.Controls.ComboBox obj98;
+            private global::Microsoft.UI.Xaml.Controls.ComboBox MagnifierSizeSelector;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj99;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj100;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj101;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj102;
-            private global::Microsoft.UI.Xaml.Controls.ComboBox obj103;
+            private global::Microsoft.UI.Xaml.Controls.ComboBox MagnifierZoomSelector;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj104;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj105;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj106;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj107;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj108;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj109;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj110;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch WheelChangeToggle;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj111;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj112;
-            private global::CommunityToolkit.WinUI.Controls.SettingsExpander obj113;
-            private global::CommunityToolkit.WinUI.Controls.SettingsExpander obj114;
-            private global::CommunityToolkit.WinUI.Controls.SettingsExpander obj115;
+            private global::CommunityToolkit.WinUI.Controls.SettingsExpander SlowExpander;
+            private global::CommunityToolkit.WinUI.Controls.SettingsExpander WindowEdgeSlowExpander;
+            private global::CommunityToolkit.WinUI.Controls.SettingsExpander FastExpander;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj116;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj117;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch FastToggle;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj118;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj119;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj120;
             private global::CommunityToolkit.WinUI.Controls.SettingsCard obj121;
-            private global::Microsoft.UI.Xaml.Controls.ComboBox obj122;
+            private global::Microsoft.UI.Xaml.Controls.ComboBox BoostLevelSelector;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj123;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj124;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj125;
             private global::Microsoft.UI.Xaml.Controls.ComboBoxItem obj126;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj127;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj128;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch FastToggleModeSwitch;
             private global::Microsoft.UI.Xaml.Controls.Button obj129;
             private global::Microsoft.UI.Xaml.Controls.StackPanel obj130;
-            private global::Microsoft.UI.Xaml.Controls.Slider obj131;
+            private global::Microsoft.UI.Xaml.Controls.Slider FastSpeedSlider;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj132;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj133;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj134;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj135;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj136;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch WindowEdgeSlowToggle;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard WindowEdgeSlowCard;
             private global::Microsoft.UI.Xaml.Controls.StackPanel obj137;
-            private global::Microsoft.UI.Xaml.Controls.Slider obj138;
+            private global::Microsoft.UI.Xaml.Controls.Slider WindowEdgeSlowThresholdSlider;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj139;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj140;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj141;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj142;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj143;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj144;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj145;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj146;
-            private global::CommunityToolkit.WinUI.Controls.SettingsCard obj147;
-            private global::Microsoft.UI.Xaml.Controls.TextBlock obj148;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj149;
-            private global::Microsoft.UI.Xaml.Controls.Button obj150;
-            private global::Microsoft.UI.Xaml.Controls.StackPanel obj151;
-            private global::Microsoft.UI.Xaml.Controls.Slider obj152;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch SlowToggle;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard SlowCard;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard SlowSettingsCard;
+            private global::CommunityToolkit.WinUI.Controls.SettingsCard SlowDetailsCard;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock slowOpacityText;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch SlowToggleModeSwitch;
+            private global::Microsoft.UI.Xaml.Controls.Button SlowKeyButton;
+            private global::Microsoft.UI.Xaml.Controls.StackPanel slowOpacityPanel;
+            private global::Microsoft.UI.Xaml.Controls.Slider SlowSpeedSlider;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj153;
             private global::Microsoft.UI.Xaml.Controls.TextBlock obj154;
-            private global::Microsoft.UI.Xaml.Controls.TextBlock obj155;
-            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch obj156;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock onOffStatusText;
+            private global::Microsoft.UI.Xaml.Controls.ToggleSwitch MasterToggle;
 
             private MainWindow_obj1_BindingsTracking bindingsTracking;
 
@@ -426,6 +425,443 @@ namespace Gensokun.App
                 // The tracking object is created together with the bindings and refers back to
                 // them.
                 this.bindingsTracking = new MainWindow_obj1_BindingsTracking(this);
+            }
+        }
+    }
+}
+namespace Gensokun.App
+{
+    partial class MainWindow
+    {
+        private IMainWindow_Bindings Bindings;
+
+        /// <summary>Hooks the events of the elements that have them, by connection id.</summary>
+        public void Connect(int connectionId, object target)
+        {
+            switch(connectionId)
+            {
+                case 7:
+                    ((global::Microsoft.UI.Xaml.Controls.NavigationView)target).SelectionChanged += this.OnNavigationSelectionChanged;
+                    break;
+                case 19:
+                    ((global::Microsoft.UI.Xaml.Controls.HyperlinkButton)target).NavigateUri = new global::System.Uri(Strings.Get("About_Url"));
+                    break;
+                case 32:
+                case 33:
+                    ((global::Microsoft.UI.Xaml.Controls.ItemsControl)target).ItemTemplate = this.ItemLayoutTemplate();
+                    break;
+                case 34:
+                    ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += (sender, e) => this.ViewModel.AddWheelDraft();
+                    break;
+                case 81:
+                    ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += (sender, e) => ((App)global::Microsoft.UI.Xaml.Application.Current).Restart();
+                    break;
+                case 129:
+                case 150:
+                    ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += this.OnKeyButtonClick;
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>Makes the bindings of the window (1) or of one rule row (49).</summary>
+        public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+        {
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            switch(connectionId)
+            {
+                case 1:
+                    {
+                        global::Microsoft.UI.Xaml.Window element1 = (global::Microsoft.UI.Xaml.Window)target;
+                        MainWindow_obj1_Bindings bindings = new MainWindow_obj1_Bindings();
+                        returnValue = bindings;
+                        bindings.SetDataRoot(this);
+                        this.Bindings = bindings;
+                        element1.Activated += bindings.Activated;
+                    }
+                    break;
+                case 49:
+                    {
+                        global::Microsoft.UI.Xaml.Controls.StackPanel element49 = (global::Microsoft.UI.Xaml.Controls.StackPanel)target;
+                        MainWindow_obj49_Bindings bindings = new MainWindow_obj49_Bindings();
+                        returnValue = bindings;
+                        // The row holds its bindings, which the tracking object only references weakly.
+                        global::Microsoft.UI.Xaml.DataTemplate.SetExtensionInstance(element49, bindings);
+                        global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.SetDataTemplateComponent(element49, bindings);
+                    }
+                    break;
+            }
+            return returnValue;
+        }
+
+        private interface IMainWindow_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+            void DisconnectUnloadedObject(int connectionId);
+        }
+
+        /// <summary>The members of one rule row's bindings that were not in the generated file above.</summary>
+        private partial class MainWindow_obj49_Bindings
+        {
+            private global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate> PendingFunctionBindings = new global::System.Collections.Generic.Dictionary<string, InvokeFunctionDelegate>();
+            private global::Gensokun.App.WheelAppRuleItem dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+
+            private global::Microsoft.UI.Xaml.Controls.Grid obj50;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj51;
+            private global::Microsoft.UI.Xaml.Controls.Slider obj52;
+            private global::Microsoft.UI.Xaml.Controls.StackPanel obj54;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj55;
+            private global::Microsoft.UI.Xaml.Controls.FontIcon obj56;
+            private global::Microsoft.UI.Xaml.Controls.StackPanel obj57;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj58;
+            private global::Microsoft.UI.Xaml.Controls.CheckBox obj60;
+            private global::Microsoft.UI.Xaml.Controls.StackPanel obj61;
+            private global::Microsoft.UI.Xaml.Controls.CheckBox obj63;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj64;
+            private global::Microsoft.UI.Xaml.Controls.Image obj65;
+
+            private MainWindow_obj49_BindingsTracking bindingsTracking;
+
+            public MainWindow_obj49_Bindings()
+            {
+                this.bindingsTracking = new MainWindow_obj49_BindingsTracking(this);
+            }
+
+            public void Connect(int connectionId, global::System.Object target)
+            {
+                switch(connectionId)
+                {
+                    case 50: this.obj50 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Grid>(target); break;
+                    case 51: this.obj51 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target); break;
+                    case 52:
+                        this.obj52 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Slider>(target);
+                        this.bindingsTracking.RegisterTwoWayListener_52(this.obj52);
+                        break;
+                    case 54: this.obj54 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.StackPanel>(target); break;
+                    case 55: this.obj55 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target); break;
+                    case 56: this.obj56 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.FontIcon>(target); break;
+                    case 57: this.obj57 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.StackPanel>(target); break;
+                    case 58: this.obj58 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target); break;
+                    case 60:
+                        this.obj60 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.CheckBox>(target);
+                        this.bindingsTracking.RegisterTwoWayListener_60(this.obj60);
+                        break;
+                    case 61: this.obj61 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.StackPanel>(target); break;
+                    case 63:
+                        this.obj63 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.CheckBox>(target);
+                        this.bindingsTracking.RegisterTwoWayListener_63(this.obj63);
+                        break;
+                    case 64: this.obj64 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target); break;
+                    case 65: this.obj65 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Image>(target); break;
+                    default: break;
+                }
+            }
+
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                return null;
+            }
+
+            // IDataTemplateExtension
+            public bool ProcessBinding(uint phase)
+            {
+                ProcessBindings(this.dataRoot, -1, (int)phase, out int nextPhase);
+                return nextPhase == -1;
+            }
+
+            public int ProcessBindings(global::Microsoft.UI.Xaml.Controls.ContainerContentChangingEventArgs args)
+            {
+                int nextPhase = -1;
+                ProcessBindings(args.Item, args.ItemIndex, (int)args.Phase, out nextPhase);
+                return nextPhase;
+            }
+
+            public void ResetTemplate()
+            {
+                Recycle();
+            }
+
+            // IDataTemplateComponent
+            public void ProcessBindings(global::System.Object item, int itemIndex, int phase, out int nextPhase)
+            {
+                nextPhase = -1;
+                switch(phase)
+                {
+                    case 0:
+                        nextPhase = -1;
+                        this.SetDataRoot(item);
+                        if (!this.initialized)
+                        {
+                            this.Update_(this.dataRoot, (1 << 0));
+                            this.CompleteUpdate(1 << 0);
+                            this.initialized = true;
+                        }
+                        break;
+                }
+            }
+
+            public void Recycle()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            // IMainWindow_Bindings
+            public void Initialize()
+            {
+                if (!this.initialized)
+                {
+                    this.Update();
+                }
+            }
+
+            public void Update()
+            {
+                this.Update_(this.dataRoot, NOT_PHASED);
+                this.CompleteUpdate(NOT_PHASED);
+                this.initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::Gensokun.App.WheelAppRuleItem>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            private void CompleteUpdate(int phase)
+            {
+                foreach (InvokeFunctionDelegate pending in PendingFunctionBindings.Values)
+                {
+                    pending(phase);
+                }
+                PendingFunctionBindings.Clear();
+            }
+
+            private void Invoke_Gensokun_App_Strings_M_Get_3979680249(int phase)
+            {
+                global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelScroll_Header");
+                MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj51, value, null);
+            }
+
+            // Update methods for each path node used in binding steps.
+            private void Update_(global::Gensokun.App.WheelAppRuleItem obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_(obj);
+                if (obj != null)
+                {
+                    this.Update_Gensokun_App_Strings_M_Get_3979680249(phase);
+                    this.Update_EditVisibility(obj.EditVisibility, phase);
+                    this.Update_ScrollIndex(obj.ScrollIndex, phase);
+                    this.Update_DisplayVisibility(obj.DisplayVisibility, phase);
+                    this.Update_EditGlyph(obj.EditGlyph, phase);
+                    this.Update_ScrollAmountText(obj.ScrollAmountText, phase);
+                    this.Update_InertiaOpacity(obj.InertiaOpacity, phase);
+                    this.Update_Inertia(obj.Inertia, phase);
+                    this.Update_InertiaDecorations(obj.InertiaDecorations, phase);
+                    this.Update_ReverseOpacity(obj.ReverseOpacity, phase);
+                    this.Update_Reverse(obj.Reverse, phase);
+                    this.Update_ReverseDecorations(obj.ReverseDecorations, phase);
+                    this.Update_Icon(obj.Icon, phase);
+                }
+            }
+            private void Update_EditVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj50, obj);
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj60, obj);
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj63, obj);
+                }
+            }
+            private void Update_ScrollIndex(global::System.Double obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_RangeBase_Value(this.obj52, obj);
+                }
+            }
+            private void Update_DisplayVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj54, obj);
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj57, obj);
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj61, obj);
+                }
+            }
+            private void Update_EditGlyph(global::System.String obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_FontIcon_Glyph(this.obj56, obj, null);
+                }
+            }
+            private void Update_ScrollAmountText(global::System.String obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj55, obj, null);
+                }
+            }
+            private void Update_InertiaOpacity(global::System.Double obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj57, obj);
+                }
+            }
+            private void Update_Inertia(global::System.Boolean obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_ToggleButton_IsChecked(this.obj60, obj, null);
+                }
+            }
+            private void Update_InertiaDecorations(global::Windows.UI.Text.TextDecorations obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_TextDecorations(this.obj58, obj);
+                }
+            }
+            private void Update_ReverseOpacity(global::System.Double obj, int phase)
+            {
+                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                {
+                    MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj61, obj);
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2607")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static class XamlBindingSetters
+        {
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(global::Microsoft.UI.Xaml.Controls.TextBlock obj, global::System.String value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = targetNullValue;
+                }
+                obj.Text = value ?? global::System.String.Empty;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(global::Microsoft.UI.Xaml.Controls.ContentControl obj, global::System.Object value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                obj.Content = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_ToolTipService_ToolTip(global::Microsoft.UI.Xaml.DependencyObject obj, global::System.Object value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                global::Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(obj, value);
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_ComboBox_PlaceholderText(global::Microsoft.UI.Xaml.Controls.ComboBox obj, global::System.String value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = targetNullValue;
+                }
+                obj.PlaceholderText = value ?? global::System.String.Empty;
+            }
+            public static void Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(global::CommunityToolkit.WinUI.Controls.SettingsCard obj, global::System.Object value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                obj.Header = value;
+            }
+            public static void Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(global::CommunityToolkit.WinUI.Controls.SettingsCard obj, global::System.Object value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                obj.Description = value;
+            }
+            public static void Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(global::CommunityToolkit.WinUI.Controls.SettingsExpander obj, global::System.Object value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                obj.Header = value;
+            }
+            public static void Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(global::CommunityToolkit.WinUI.Controls.SettingsExpander obj, global::System.Object value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                obj.Description = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_UIElement_Opacity(global::Microsoft.UI.Xaml.UIElement obj, global::System.Double value)
+            {
+                obj.Opacity = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_UIElement_Visibility(global::Microsoft.UI.Xaml.UIElement obj, global::Microsoft.UI.Xaml.Visibility value)
+            {
+                obj.Visibility = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_Primitives_RangeBase_Value(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase obj, global::System.Double value)
+            {
+                obj.Value = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_Primitives_ToggleButton_IsChecked(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton obj, global::System.Nullable<global::System.Boolean> value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = (global::System.Nullable<global::System.Boolean>) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Nullable<global::System.Boolean>), targetNullValue);
+                }
+                obj.IsChecked = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBlock_TextDecorations(global::Microsoft.UI.Xaml.Controls.TextBlock obj, global::Windows.UI.Text.TextDecorations value)
+            {
+                obj.TextDecorations = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_Image_Source(global::Microsoft.UI.Xaml.Controls.Image obj, global::Microsoft.UI.Xaml.Media.ImageSource value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = (global::Microsoft.UI.Xaml.Media.ImageSource) global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.ImageSource), targetNullValue);
+                }
+                obj.Source = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_FontIcon_Glyph(global::Microsoft.UI.Xaml.Controls.FontIcon obj, global::System.String value, string? targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = targetNullValue;
+                }
+                obj.Glyph = value ?? global::System.String.Empty;
             }
         }
     }

@@ -42,52 +42,206 @@ public sealed partial class MainWindow : Window
     private readonly ToggleSwitch FastToggleModeSwitch = new();
     private readonly Button FastKeyButton = new();
 
-    public MainWindow()
+    private readonly SettingsExpander masterExpander = new();
+    private readonly ComboBox WheelScopeSelector = new();
+    private readonly SettingsCard wheelGlobalCard1 = new();
+    private readonly SettingsCard wheelGlobalCard2 = new();
+    private readonly SettingsCard wheelGlobalCard3 = new();
+    private readonly ToggleSwitch WheelDirectionToggle = new();
+    private readonly ToggleSwitch WheelInertiaToggle = new();
+    private readonly Slider WheelScrollAmountSlider = new() { Minimum = 0, Maximum = 4, StepFrequency = 1, SnapsTo = SliderSnapsTo.StepValues };
+    private readonly SettingsCard wheelAppListCard = new();
+    private readonly TextBlock wheelScopeListHeaderText = new();
+    private readonly ItemsControl wheelAppRuleList = new();
+    private readonly ItemsControl wheelAppDraftList = new();
+
+    private readonly SettingsCard magnifierCard = new();
+    private readonly SettingsExpander MagnifierExpander = new();
+
+    private readonly ToggleSwitch MasterToggle = new();
+    private readonly TextBlock onOffStatusText = new();
+
+    private readonly ToggleSwitch SlowToggle = new();
+    private readonly SettingsCard SlowCard = new();
+    private readonly SettingsCard SlowSettingsCard = new();
+    private readonly SettingsCard SlowDetailsCard = new();
+    private readonly TextBlock slowOpacityText = new();
+    private readonly ToggleSwitch SlowToggleModeSwitch = new();
+    private readonly Button SlowKeyButton = new();
+    private readonly StackPanel slowOpacityPanel = new();
+    private readonly Slider SlowSpeedSlider = new() { Minimum = 1, Maximum = 20 };
+
+    private readonly ToggleSwitch WindowEdgeSlowToggle = new();
+    private readonly SettingsCard WindowEdgeSlowCard = new();
+    private readonly Slider WindowEdgeSlowThresholdSlider = new() { Minimum = 0, Maximum = 3, StepFrequency = 1, SnapsTo = SliderSnapsTo.StepValues };
+
+    private readonly Slider FastSpeedSlider = new() { Minimum = 1, Maximum = 20 };
+
+    /// <summary>
+    /// What the XAML loader would do: builds the window's elements, hands each to the window
+    /// (events) and to the generated bindings (values) by its connection id, then binds the rest.
+    /// </summary>
+    private void InitializeComponent()
     {
+        var bindings = (MainWindow_obj1_Bindings)GetBindingConnector(1, this);
         // Content is built first so the controls are in the visual tree before their bindings are
         // attached.
-        this.Content = BuildSettingsContent();
+        this.Content = BuildSettingsContent((id, element) =>
+        {
+            Connect(id, element);
+            bindings.Connect(id, element);
+        });
+        ((FrameworkElement)this.Content).Loading += bindings.Loading;
         BindSettingsControls();
     }
 
-    private UIElement BuildSettingsContent()
+    private static TextBlock Text() => new() { VerticalAlignment = VerticalAlignment.Center };
+
+    private static StackPanel Row(params UIElement[] children)
     {
-        MagnifierDelayCard.Content = MagnifierDelaySlider;
+        var row = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8 };
+        foreach (var child in children) row.Children.Add(child);
+        return row;
+    }
+
+    private static StackPanel Page(params UIElement[] children)
+    {
+        var page = new StackPanel { Spacing = 4, Padding = new Thickness(24) };
+        foreach (var child in children) page.Children.Add(child);
+        return page;
+    }
+
+    private UIElement BuildSettingsContent(Action<int, object> connect)
+    {
+        T E<T>(int id, T element) where T : class
+        {
+            connect(id, element);
+            return element;
+        }
+        ComboBox Items(ComboBox box, params int[] ids)
+        {
+            foreach (var id in ids) box.Items.Add(E(id, new ComboBoxItem()));
+            return box;
+        }
+
+        // Extras: Ctrl+Alt+wheel, the magnifier, start-up and language.
+        MagnifierDelaySlider.Minimum = 0;
+        MagnifierDelaySlider.Maximum = 2;
+        MagnifierDelaySlider.StepFrequency = 0.1;
+        MagnifierDelaySlider.ThumbToolTipValueConverter = new DelayToTextConverter();
+        MagnifierDelayCard.Content = E(91, new StackPanel { Children = { E(93, Text()), E(94, Text()), E(92, MagnifierDelaySlider) } });
         MagnifierMonitorCard.Content = MagnifierMonitorSelector;
         var shapePanel = new StackPanel { Orientation = Orientation.Horizontal };
-        shapePanel.Children.Add(RectangularShapeRadio);
-        shapePanel.Children.Add(CircularShapeRadio);
+        shapePanel.Children.Add(E(96, RectangularShapeRadio));
+        shapePanel.Children.Add(E(97, CircularShapeRadio));
         MagnifierShapeCard.Content = shapePanel;
-        MagnifierSizeCard.Content = MagnifierSizeSelector;
-        MagnifierZoomCard.Content = MagnifierZoomSelector;
+        MagnifierSizeCard.Content = Items(E(98, MagnifierSizeSelector), 99, 100, 101, 102);
+        MagnifierZoomCard.Content = Items(E(103, MagnifierZoomSelector), 104, 105, 106, 107, 108);
+        E(95, MagnifierMonitorSelector);
+        E(72, MagnifierExpander).Content = Row(E(84, Text()), E(85, MagnifierToggle));
+        MagnifierExpander.Items.Add(E(86, MagnifierZoomCard));
+        MagnifierExpander.Items.Add(E(87, MagnifierSizeCard));
+        MagnifierExpander.Items.Add(E(88, MagnifierShapeCard));
+        MagnifierExpander.Items.Add(E(89, MagnifierMonitorCard));
+        MagnifierExpander.Items.Add(E(90, MagnifierDelayCard));
+        E(71, magnifierCard).Content = Row(E(109, Text()), E(110, WheelChangeToggle));
+        var startupCard = E(73, new SettingsCard { Content = Row(E(82, Text()), E(83, RunAtStartupToggle)) });
+        var restart = E(75, new Grid { ColumnSpacing = 8, ColumnDefinitions = { new ColumnDefinition(), new ColumnDefinition { Width = GridLength.Auto } } });
+        var restartButton = E(81, new Button());
+        Grid.SetColumn(restartButton, 1);
+        restart.Children.Add(E(80, new TextBlock { TextWrapping = TextWrapping.Wrap }));
+        restart.Children.Add(restartButton);
+        var languageCard = E(74, new SettingsCard { Content = new StackPanel { Spacing = 4, Children = { Items(E(76, LanguageSelector), 77, 78, 79), restart } } });
 
-        FastBoostCard.Content = BoostLevelSelector;
-        FastModeCard.Content = FastToggleModeSwitch;
-        FastKeyCard.Content = FastKeyButton;
+        // Basic: the master switch, slow, window-edge slow and fast.
+        FastBoostCard.Content = Items(E(122, BoostLevelSelector), 123, 124, 125, 126);
+        FastModeCard.Content = Row(E(127, Text()), E(128, FastToggleModeSwitch));
+        FastKeyCard.Content = E(129, FastKeyButton);
+        FastDetailCard.Content = E(130, new StackPanel { Children = { E(132, Text()), E(133, Text()), E(131, FastSpeedSlider) } });
         // The toggle sits in the expander's header content, so it stays usable while collapsed.
         // Items appear only when expanded.
-        FastExpander.Content = FastToggle;
-        FastExpander.Items.Add(FastBoostCard);
-        FastExpander.Items.Add(FastModeCard);
-        FastExpander.Items.Add(FastKeyCard);
-        FastExpander.Items.Add(FastDetailCard);
+        E(115, FastExpander).Content = Row(E(116, Text()), E(117, FastToggle));
+        FastExpander.Items.Add(E(121, FastBoostCard));
+        FastExpander.Items.Add(E(120, FastModeCard));
+        FastExpander.Items.Add(E(119, FastKeyCard));
+        FastExpander.Items.Add(E(118, FastDetailCard));
 
-        var root = new StackPanel();
-        root.Children.Add(LanguageSelector);
-        root.Children.Add(RunAtStartupToggle);
-        root.Children.Add(MagnifierToggle);
-        root.Children.Add(MagnifierDelayCard);
-        root.Children.Add(MagnifierZoomCard);
-        root.Children.Add(MagnifierShapeCard);
-        root.Children.Add(MagnifierMonitorCard);
-        root.Children.Add(MagnifierSizeCard);
-        root.Children.Add(WheelChangeToggle);
+        E(113, SlowExpander).Content = Row(E(143, Text()), E(144, SlowToggle));
+        slowOpacityPanel.Children.Add(E(153, Text()));
+        slowOpacityPanel.Children.Add(E(154, Text()));
+        slowOpacityPanel.Children.Add(E(152, SlowSpeedSlider));
+        E(145, SlowCard).Content = E(151, slowOpacityPanel);
+        E(146, SlowSettingsCard).Content = E(150, SlowKeyButton);
+        E(147, SlowDetailsCard).Content = Row(E(148, slowOpacityText), E(149, SlowToggleModeSwitch));
+        SlowExpander.Items.Add(SlowCard);
+        SlowExpander.Items.Add(SlowSettingsCard);
+        SlowExpander.Items.Add(SlowDetailsCard);
+
+        E(114, WindowEdgeSlowExpander).Content = Row(E(134, Text()), E(135, WindowEdgeSlowToggle));
+        var thresholdLabels = new Grid { ColumnDefinitions = { new ColumnDefinition(), new ColumnDefinition { Width = GridLength.Auto } } };
+        var high = E(140, Text());
+        Grid.SetColumn(high, 1);
+        thresholdLabels.Children.Add(E(139, Text()));
+        thresholdLabels.Children.Add(high);
+        E(136, WindowEdgeSlowCard).Content = E(137, new StackPanel
+        {
+            Children = { E(141, Text()), E(142, Text()), E(138, WindowEdgeSlowThresholdSlider), thresholdLabels },
+        });
+        WindowEdgeSlowExpander.Items.Add(WindowEdgeSlowCard);
+
+        var root = Page(
+            E(111, new TextBlock { TextWrapping = TextWrapping.Wrap }),
+            E(112, new SettingsCard { Content = Row(E(155, onOffStatusText), E(156, MasterToggle)) }));
         root.Children.Add(SlowExpander);
         root.Children.Add(WindowEdgeSlowExpander);
         root.Children.Add(FastExpander);
 
-        // The settings list can be taller than the window, so the whole stack scrolls.
-        return new ScrollViewer { Content = root };
+        // Wheel: the scope, the global settings and the per-application rules.
+        WheelScrollAmountSlider.ThumbToolTipValueConverter = new WheelScrollToTextConverter();
+        E(21, masterExpander).Content = Items(E(22, WheelScopeSelector), 23, 24, 25);
+        E(26, wheelGlobalCard1).Content = Row(E(69, Text()), E(70, WheelDirectionToggle));
+        E(27, wheelGlobalCard2).Content = Row(E(67, Text()), E(68, WheelInertiaToggle));
+        E(28, wheelGlobalCard3).Content = E(66, WheelScrollAmountSlider);
+        var addButton = E(34, new Button { Content = E(35, new TextBlock()) });
+        E(29, wheelAppListCard).Content = new StackPanel
+        {
+            Spacing = 4,
+            Children = { E(30, wheelScopeListHeaderText), E(31, new TextBlock()), E(32, wheelAppRuleList), E(33, wheelAppDraftList), addButton },
+        };
+        masterExpander.Items.Add(wheelGlobalCard1);
+        masterExpander.Items.Add(wheelGlobalCard2);
+        masterExpander.Items.Add(wheelGlobalCard3);
+        masterExpander.Items.Add(wheelAppListCard);
+
+        var info = Page(
+            E(17, new TextBlock { FontSize = 28 }),
+            new TextBlock { Text = BuildVersion.Display },
+            E(19, new HyperlinkButton()));
+
+        UIElement[] pages =
+        [
+            root,
+            Page(masterExpander),
+            Page(magnifierCard, MagnifierExpander, startupCard, languageCard),
+            info,
+        ];
+        var nav = E(7, new NavigationView
+        {
+            IsSettingsVisible = false,
+            IsBackButtonVisible = NavigationViewBackButtonVisible.Collapsed,
+            PaneDisplayMode = NavigationViewPaneDisplayMode.Left,
+        });
+        var sections = new Grid();
+        var icons = new[] { Symbol.Home, Symbol.Sort, Symbol.Zoom, Symbol.Help };
+        for (var i = 0; i < pages.Length; i++)
+        {
+            // The settings list can be taller than the window, so each page scrolls.
+            sections.Children.Add(new ScrollViewer { Content = pages[i], Visibility = i == 0 ? Visibility.Visible : Visibility.Collapsed });
+            nav.MenuItems.Add(E(8 + i, new NavigationViewItem { Tag = i, Icon = new SymbolIcon(icons[i]) }));
+        }
+        nav.Content = sections;
+        nav.SelectedItem = nav.MenuItems[0];
+        return nav;
     }
 
     private void BindSettingsControls()

@@ -3,19 +3,51 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using CommunityToolkit.WinUI.Controls;
-using Gensokun.App.Services;
+using Gensokun.Core;
+using Gensokun.Core.Settings;
+using Microsoft.UI.Windowing;
 
 namespace Gensokun.App;
 
 public sealed partial class MainWindow : Window
 {
-    public MainWindow()
+    private const double DimmedOpacity = 0.4;
+
+    public MainWindow(SettingsService settings, GensokunController controller)
     {
+        ViewModel = new SettingsViewModel(settings);
         this.InitializeComponent();
         Title = "Gensokun";
         // Runs after InitializeComponent, because the named controls only exist once the XAML has
         // loaded.
         BindSettings();
+        InitializeViewModelBindings();
+        // The window is made once and reused, so closing it only hides it until the app exits.
+        AppWindow.Closing += (sender, args) =>
+        {
+            if (((App)Application.Current).IsExiting) return;
+            args.Cancel = true;
+            sender.Hide();
+        };
+    }
+
+    public SettingsViewModel ViewModel { get; }
+
+    public string OnOff(bool on) => Strings.Get(on ? "Common_On" : "Common_Off");
+
+    public double EnabledOpacity(bool enabled) => enabled ? 1.0 : DimmedOpacity;
+
+    /// <summary>Full opacity only while both are on.</summary>
+    public double EnabledOpacity(bool enabled, bool featureEnabled) => EnabledOpacity(enabled && featureEnabled);
+
+    public Visibility VisibleWhen(bool visible) => visible ? Visibility.Visible : Visibility.Collapsed;
+
+    public void ShowAndActivate()
+    {
+        AppWindow.Show();
+        if (AppWindow.Presenter is OverlappedPresenter { State: OverlappedPresenterState.Minimized } presenter)
+            presenter.Restore();
+        Activate();
     }
 
     /// <summary>

@@ -2,6 +2,9 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Markup;
+using Gensokun.Core.Input;
 
 namespace Gensokun.App
 {
@@ -165,6 +168,151 @@ namespace Gensokun.App
                     rowIconImage
                 }
             };
+        }
+
+        private const string ItemLayoutKey = "GensokunItemLayout";
+
+        /// <summary>Shows each rule or draft of the two lists as the layout made for it.</summary>
+        private sealed partial class ItemLayoutConverter(Func<object, object> layout) : IValueConverter
+        {
+            public object Convert(object value, Type targetType, object parameter, string language) => layout(value);
+
+            public object ConvertBack(object value, Type targetType, object parameter, string language)
+                => throw new NotSupportedException();
+        }
+
+        /// <summary>The item template of both lists: the item's layout from CreateRuleRow or CreateDraftRow.</summary>
+        private DataTemplate ItemLayoutTemplate()
+        {
+            Application.Current.Resources[ItemLayoutKey] = new ItemLayoutConverter(item => item switch
+            {
+                WheelAppRuleItem rule => CreateRuleRow(rule),
+                WheelAppDraftItem draft => CreateDraftRow(draft),
+                _ => null!,
+            });
+            return (DataTemplate)XamlReader.Load(
+                "<DataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\">"
+                + "<ContentPresenter Content=\"{Binding Converter={StaticResource " + ItemLayoutKey + "}}\"/></DataTemplate>");
+        }
+
+        /// <summary>A rule row, its elements handed to the row's generated bindings, and its buttons joined.</summary>
+        private StackPanel CreateRuleRow(WheelAppRuleItem rule)
+        {
+            var row = CreateRuleLayout(rule);
+            var editPanel = (Grid)row.Children[0];
+            var headerPanel = (StackPanel)row.Children[2];
+            var editButton = (Button)row.Children[3];
+            var deleteButton = (Button)row.Children[4];
+            var inertiaPanel = (StackPanel)row.Children[5];
+            var reversePanel = (StackPanel)row.Children[7];
+            ((Slider)editPanel.Children[1]).Maximum = 4;
+            editButton.Click += OnRuleEditClick;
+            deleteButton.Content = new FontIcon { Glyph = "\uE74D" };
+            deleteButton.Click += OnRuleDeleteClick;
+
+            var bindings = (MainWindow_obj49_Bindings)GetBindingConnector(49, row);
+            bindings.Connect(50, editPanel);
+            bindings.Connect(51, editPanel.Children[0]);
+            bindings.Connect(52, editPanel.Children[1]);
+            bindings.Connect(54, headerPanel);
+            bindings.Connect(55, headerPanel.Children[0]);
+            bindings.Connect(56, editButton.Content);
+            bindings.Connect(57, inertiaPanel);
+            bindings.Connect(58, inertiaPanel.Children[0]);
+            bindings.Connect(60, row.Children[6]);
+            bindings.Connect(61, reversePanel);
+            bindings.Connect(63, row.Children[8]);
+            bindings.Connect(64, reversePanel.Children[0]);
+            bindings.Connect(65, row.Children[9]);
+            bindings.SetDataRoot(rule);
+            bindings.Update();
+            return row;
+        }
+
+        /// <summary>A draft row with its commit button and its menu (pick an application, cancel) joined.</summary>
+        private StackPanel CreateDraftRow(WheelAppDraftItem draft)
+        {
+            var row = CreateDraftLayout(draft);
+            var scrollSlider = (Slider)row.Children[0];
+            scrollSlider.Maximum = 4;
+            var commitButton = (Button)row.Children[3];
+            commitButton.Content = Strings.Get("WheelApp_Commit");
+            commitButton.Click += OnDraftCommitClick;
+            var secondaryButton = (Button)row.Children[4];
+            secondaryButton.Content = new FontIcon { Glyph = "\uE712" };
+            ToolTipService.SetToolTip(secondaryButton, Strings.Get("WheelApp_More"));
+            var menu = (MenuFlyout)secondaryButton.Flyout;
+            var pickItem = (MenuFlyoutItem)menu.Items[0];
+            pickItem.Text = Strings.Get("WheelApp_PickApp");
+            pickItem.Click += (_, _) => ShowRunningApps(secondaryButton, draft);
+            var cancelItem = (MenuFlyoutItem)menu.Items[1];
+            cancelItem.Text = Strings.Get("WheelApp_Cancel");
+            cancelItem.Click += OnDraftCancelClick;
+            return row;
+        }
+
+        /// <summary>Lists the running applications; choosing one sets the draft's process and path.</summary>
+        private static void ShowRunningApps(FrameworkElement anchor, WheelAppDraftItem draft)
+        {
+            var flyout = new MenuFlyout();
+            foreach (var app in RunningAppsService.GetVisibleApps())
+            {
+                var icon = new ImageIcon();
+                icon.SetBinding(ImageIcon.SourceProperty, CreateBinding(app, nameof(RunningApp.Icon)));
+                var item = new MenuFlyoutItem { Text = $"{app.Title} ({app.Process})", Icon = icon };
+                item.Click += (_, _) => draft.SetApp(app.Process, app.Path);
+                flyout.Items.Add(item);
+                _ = app.LoadIconAsync();
+            }
+            flyout.ShowAt(anchor);
+        }
+
+        private void OnRuleEditClick(object sender, RoutedEventArgs e)
+        {
+            if (((FrameworkElement)sender).Tag is WheelAppRuleItem rule) rule.IsEditing = !rule.IsEditing;
+        }
+
+        private void OnRuleDeleteClick(object sender, RoutedEventArgs e)
+            => ViewModel.RemoveWheelRule(((FrameworkElement)sender).Tag as WheelAppRuleItem);
+
+        private void OnDraftCommitClick(object sender, RoutedEventArgs e)
+            => ViewModel.CommitWheelDraft(((FrameworkElement)sender).Tag as WheelAppDraftItem);
+
+        private void OnDraftCancelClick(object sender, RoutedEventArgs e)
+            => ViewModel.CancelWheelDraft(((FrameworkElement)sender).Tag as WheelAppDraftItem);
+
+        /// <summary>Shows the section of the chosen page.</summary>
+        private void OnNavigationSelectionChanged(NavigationView sender, NavigationViewSelectionChangedEventArgs args)
+        {
+            if (args.SelectedItem is not NavigationViewItem { Tag: int page }) return;
+            var sections = (Grid)sender.Content;
+            for (var i = 0; i < sections.Children.Count; i++)
+                sections.Children[i].Visibility = i == page ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        /// <summary>The key button waits for the next key; Escape cancels.</summary>
+        private void OnKeyButtonClick(object sender, RoutedEventArgs e)
+        {
+            var button = (Button)sender;
+            button.Content = Strings.Get("Key_Capture");
+            button.PreviewKeyDown -= OnCaptureKeyDown;
+            button.PreviewKeyDown += OnCaptureKeyDown;
+        }
+
+        private void OnCaptureKeyDown(object sender, KeyRoutedEventArgs e)
+        {
+            var button = (Button)sender;
+            button.PreviewKeyDown -= OnCaptureKeyDown;
+            e.Handled = true;
+            var slow = button == SlowKeyButton;
+            if (e.Key != Windows.System.VirtualKey.Escape)
+            {
+                var vk = VirtualKeys.Normalize((int)e.Key);
+                if (slow) ViewModel.SetSlowKey(vk);
+                else ViewModel.SetFastKey(vk);
+            }
+            // The prompt replaced the bound key name, so the binding is set again.
+            BindOneWay(button, ContentControl.ContentProperty, slow ? nameof(SettingsViewModel.SlowKeyName) : nameof(SettingsViewModel.FastKeyName));
         }
     }
 }

@@ -1093,3 +1093,794 @@ namespace Gensokun.App
         }
     }
 }
+
+namespace Gensokun.App
+{
+    partial class MainWindow
+    {
+        /// <summary>The members of the window's bindings that were not in the generated files above.</summary>
+        private partial class MainWindow_obj1_Bindings
+        {
+            private delegate void InvokeFunctionDelegate(int phase);
+
+            private void Update_(global::Gensokun.App.MainWindow obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_ViewModel(obj?.ViewModel);
+                if (obj != null)
+                {
+                    Invoke_Gensokun_App_Strings_M_Get_503651332(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3392083151(phase);
+                    Invoke_M_EnabledOpacity_1543056748(phase);
+                    Invoke_M_VisibleWhen_1543056748(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1806773238(phase);
+                    Invoke_M_VisibleWhen_1509521279(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3442895004(phase);
+                    Invoke_M_OnOff_2929759987(phase);
+                    Invoke_M_EnabledOpacity_845766297(phase);
+                    Invoke_M_OnOff_2144850791(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3485613163(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_324329944(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2278544202(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_861274297(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1184997921(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1099292848(phase);
+                    Invoke_M_VisibleWhen_2686180662(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2619126186(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2639596106(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_494632911(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1410194709(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1057779068(phase);
+                    Invoke_M_OnOff_1660894948(phase);
+                    Invoke_M_OnOff_3839945352(phase);
+                    Invoke_M_EnabledOpacity_2426352228(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3265576803(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_500543872(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3182528825(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2886246746(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2815621763(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2301920490(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1507220312(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3875836405(phase);
+                    Invoke_M_EnabledOpacity1_1862985778(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3340462105(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1846886756(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_325427622(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3876154629(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1354156260(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3586521761(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1122080455(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3511302697(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4002068324(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3199293532(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4005862586(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1680263758(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_266506443(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1429305861(phase);
+                    Invoke_M_OnOff_2086505241(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1175927958(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_69763960(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2472467077(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2472702223(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1143757230(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1730303406(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2954035609(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3939107592(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2085573893(phase);
+                    Invoke_M_OnOff_4162685860(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3245602903(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_192830268(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4103980677(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4082394952(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4036073241(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_60096680(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1758584024(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1418324730(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1463188453(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2625987871(phase);
+                    Invoke_M_OnOff_4108210300(phase);
+                    Invoke_M_EnabledOpacity1_3683575614(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3206187879(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_536411724(phase);
+                    Invoke_M_OnOff_3715067066(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1105391700(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1621125526(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2923661055(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2448028100(phase);
+                    Invoke_M_OnOff_3795000719(phase);
+                    Invoke_M_OnOff_4016180531(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4182432014(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_230120337(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1550727703(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_4112294004(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1608424957(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_1552054593(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2007018293(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2019250386(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_505263271(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3682051862(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_829439553(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_2861476759(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_391464112(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3151025971(phase);
+                    Invoke_Gensokun_App_Strings_M_Get_3098158996(phase);
+                }
+                foreach (InvokeFunctionDelegate pending in PendingFunctionBindings.Values)
+                {
+                    pending(phase);
+                }
+                PendingFunctionBindings.Clear();
+            }
+
+            private void UpdateTwoWay_22_SelectedIndex()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WheelScopeIndex = this.WheelScopeSelector.SelectedIndex;
+                }
+            }
+
+            private void UpdateTwoWay_66_Value()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WheelScrollAmountIndex = this.WheelScrollAmountSlider.Value;
+                }
+            }
+
+            private void UpdateTwoWay_68_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WheelInertiaEnabled = this.WheelInertiaToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_70_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WheelDirectionReversed = this.WheelDirectionToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_72_IsExpanded()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MagnifierExpanderExpanded = this.MagnifierExpander.IsExpanded;
+                }
+            }
+
+            private void UpdateTwoWay_76_SelectedIndex()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.LanguageIndex = this.LanguageSelector.SelectedIndex;
+                }
+            }
+
+            private void UpdateTwoWay_83_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.RunAtStartup = this.RunAtStartupToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_85_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MagnifierEnabled = this.MagnifierToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_92_Value()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MagnifierDelaySeconds = this.MagnifierDelaySlider.Value;
+                }
+            }
+
+            private void UpdateTwoWay_95_SelectedIndex()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MagnifierTargetMonitorIndex = this.MagnifierMonitorSelector.SelectedIndex;
+                }
+            }
+
+            private void UpdateTwoWay_98_SelectedIndex()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MagnifierSizeIndex = this.MagnifierSizeSelector.SelectedIndex;
+                }
+            }
+
+            private void UpdateTwoWay_103_SelectedIndex()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MagnifierZoomIndex = this.MagnifierZoomSelector.SelectedIndex;
+                }
+            }
+
+            private void UpdateTwoWay_110_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WheelChangeEnabled = this.WheelChangeToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_113_IsExpanded()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.SlowExpanderExpanded = this.SlowExpander.IsExpanded;
+                }
+            }
+
+            private void UpdateTwoWay_114_IsExpanded()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WindowEdgeSlowExpanderExpanded = this.WindowEdgeSlowExpander.IsExpanded;
+                }
+            }
+
+            private void UpdateTwoWay_115_IsExpanded()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.FastExpanderExpanded = this.FastExpander.IsExpanded;
+                }
+            }
+
+            private void UpdateTwoWay_117_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.FastEnabled = this.FastToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_122_SelectedIndex()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.BoostLevel = this.BoostLevelSelector.SelectedIndex;
+                }
+            }
+
+            private void UpdateTwoWay_128_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.FastToggleMode = this.FastToggleModeSwitch.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_131_Value()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.FastSpeed = this.FastSpeedSlider.Value;
+                }
+            }
+
+            private void UpdateTwoWay_135_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WindowEdgeSlowEnabled = this.WindowEdgeSlowToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_138_Value()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.WindowEdgeSlowThresholdIndex = this.WindowEdgeSlowThresholdSlider.Value;
+                }
+            }
+
+            private void UpdateTwoWay_144_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.SlowEnabled = this.SlowToggle.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_149_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.SlowToggleMode = this.SlowToggleModeSwitch.IsOn;
+                }
+            }
+
+            private void UpdateTwoWay_152_Value()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.SlowSpeed = this.SlowSpeedSlider.Value;
+                }
+            }
+
+            private void UpdateTwoWay_156_IsOn()
+            {
+                if (this.initialized && this.dataRoot?.ViewModel != null)
+                {
+                    this.dataRoot.ViewModel.MasterEnabled = this.MasterToggle.IsOn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2607")]
+            private class MainWindow_obj1_BindingsTracking
+            {
+                private global::System.WeakReference<MainWindow_obj1_Bindings> weakRefToBindingObj;
+                private global::Gensokun.App.SettingsViewModel cache_ViewModel = null;
+
+                public MainWindow_obj1_BindingsTracking(MainWindow_obj1_Bindings obj)
+                {
+                    weakRefToBindingObj = new global::System.WeakReference<MainWindow_obj1_Bindings>(obj);
+                }
+
+                public MainWindow_obj1_Bindings TryGetBindingObject()
+                {
+                    MainWindow_obj1_Bindings bindings = null;
+                    if (weakRefToBindingObj != null)
+                    {
+                        weakRefToBindingObj.TryGetTarget(out bindings);
+                        if (bindings == null)
+                        {
+                            weakRefToBindingObj = null;
+                            ReleaseAllListeners();
+                        }
+                    }
+                    return bindings;
+                }
+
+                public void ReleaseAllListeners()
+                {
+                    UpdateChildListeners_ViewModel(null);
+                }
+
+                public void PropertyChanged_ViewModel(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        string propName = e.PropertyName;
+                        if (string.IsNullOrEmpty(propName))
+                        {
+                            bindings.Invoke_M_EnabledOpacity_1543056748(DATA_CHANGED);
+                            bindings.Invoke_M_VisibleWhen_1543056748(DATA_CHANGED);
+                            bindings.Invoke_M_VisibleWhen_1509521279(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_2929759987(DATA_CHANGED);
+                            bindings.Invoke_M_EnabledOpacity_845766297(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_2144850791(DATA_CHANGED);
+                            bindings.Invoke_M_VisibleWhen_2686180662(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_1660894948(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_3839945352(DATA_CHANGED);
+                            bindings.Invoke_M_EnabledOpacity_2426352228(DATA_CHANGED);
+                            bindings.Invoke_M_EnabledOpacity1_1862985778(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_2086505241(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_4162685860(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_4108210300(DATA_CHANGED);
+                            bindings.Invoke_M_EnabledOpacity1_3683575614(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_3715067066(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_3795000719(DATA_CHANGED);
+                            bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "WheelAppListEnabled":
+                                    bindings.Invoke_M_EnabledOpacity_1543056748(DATA_CHANGED);
+                                    bindings.Invoke_M_VisibleWhen_1543056748(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "WheelRuleListEmpty":
+                                    bindings.Invoke_M_VisibleWhen_1509521279(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "WheelInertiaEnabled":
+                                    bindings.Invoke_M_OnOff_2929759987(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "WheelGlobalTogglesEnabled":
+                                    bindings.Invoke_M_EnabledOpacity_845766297(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "WheelDirectionReversed":
+                                    bindings.Invoke_M_OnOff_2144850791(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "LanguageChangePending":
+                                    bindings.Invoke_M_VisibleWhen_2686180662(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "RunAtStartup":
+                                    bindings.Invoke_M_OnOff_1660894948(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "MagnifierEnabled":
+                                    bindings.Invoke_M_OnOff_3839945352(DATA_CHANGED);
+                                    bindings.Invoke_M_EnabledOpacity1_1862985778(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "MasterEnabled":
+                                    bindings.Invoke_M_EnabledOpacity_2426352228(DATA_CHANGED);
+                                    bindings.Invoke_M_EnabledOpacity1_1862985778(DATA_CHANGED);
+                                    bindings.Invoke_M_EnabledOpacity1_3683575614(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "WheelChangeEnabled":
+                                    bindings.Invoke_M_OnOff_2086505241(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "FastEnabled":
+                                    bindings.Invoke_M_OnOff_4162685860(DATA_CHANGED);
+                                    bindings.Invoke_M_EnabledOpacity1_3683575614(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "FastToggleMode":
+                                    bindings.Invoke_M_OnOff_4108210300(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "WindowEdgeSlowEnabled":
+                                    bindings.Invoke_M_OnOff_3715067066(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "SlowEnabled":
+                                    bindings.Invoke_M_OnOff_3795000719(DATA_CHANGED);
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                                case "SlowToggleMode":
+                                    bindings.Invoke_M_OnOff_4016180531(DATA_CHANGED);
+                                    break;
+                            }
+                        }
+                    }
+                }
+
+                public void UpdateChildListeners_ViewModel(global::Gensokun.App.SettingsViewModel obj)
+                {
+                    if (obj != cache_ViewModel)
+                    {
+                        if (cache_ViewModel != null)
+                        {
+                            cache_ViewModel.PropertyChanged -= PropertyChanged_ViewModel;
+                            cache_ViewModel = null;
+                        }
+                        if (obj != null)
+                        {
+                            cache_ViewModel = obj;
+                            obj.PropertyChanged += PropertyChanged_ViewModel;
+                        }
+                    }
+                }
+
+                public void RegisterTwoWayListener_22(global::Microsoft.UI.Xaml.Controls.ComboBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_22_SelectedIndex();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_66(global::Microsoft.UI.Xaml.Controls.Slider sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_66_Value();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_68(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_68_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_70(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_70_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_72(global::CommunityToolkit.WinUI.Controls.SettingsExpander sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::CommunityToolkit.WinUI.Controls.SettingsExpander.IsExpandedProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_72_IsExpanded();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_76(global::Microsoft.UI.Xaml.Controls.ComboBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_76_SelectedIndex();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_83(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_83_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_85(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_85_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_92(global::Microsoft.UI.Xaml.Controls.Slider sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_92_Value();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_95(global::Microsoft.UI.Xaml.Controls.ComboBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_95_SelectedIndex();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_98(global::Microsoft.UI.Xaml.Controls.ComboBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_98_SelectedIndex();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_103(global::Microsoft.UI.Xaml.Controls.ComboBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_103_SelectedIndex();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_110(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_110_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_113(global::CommunityToolkit.WinUI.Controls.SettingsExpander sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::CommunityToolkit.WinUI.Controls.SettingsExpander.IsExpandedProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_113_IsExpanded();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_114(global::CommunityToolkit.WinUI.Controls.SettingsExpander sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::CommunityToolkit.WinUI.Controls.SettingsExpander.IsExpandedProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_114_IsExpanded();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_115(global::CommunityToolkit.WinUI.Controls.SettingsExpander sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::CommunityToolkit.WinUI.Controls.SettingsExpander.IsExpandedProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_115_IsExpanded();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_117(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_117_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_122(global::Microsoft.UI.Xaml.Controls.ComboBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_122_SelectedIndex();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_128(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_128_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_131(global::Microsoft.UI.Xaml.Controls.Slider sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_131_Value();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_135(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_135_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_138(global::Microsoft.UI.Xaml.Controls.Slider sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_138_Value();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_144(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_144_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_149(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_149_IsOn();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_152(global::Microsoft.UI.Xaml.Controls.Slider sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_152_Value();
+                        }
+                    });
+                }
+
+                public void RegisterTwoWayListener_156(global::Microsoft.UI.Xaml.Controls.ToggleSwitch sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (sender, prop) =>
+                    {
+                        MainWindow_obj1_Bindings bindings = TryGetBindingObject();
+                        if (bindings != null)
+                        {
+                            bindings.UpdateTwoWay_156_IsOn();
+                        }
+                    });
+                }
+
+            }
+        }
+    }
+}

@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
-using Gensokun.App.Services;
 using Gensokun.Core.Engine;
 using static Gensokun.App.Shell.ShellInterop;
 

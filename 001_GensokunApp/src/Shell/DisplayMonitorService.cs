@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
-using Gensokun.App.Shell;
 
-namespace Gensokun.App.Services;
+namespace Gensokun.App.Shell;
 
 /// <summary>One active monitor; Id is its device name (\\.\DISPLAYn), Number the n in it.</summary>
 public sealed record DisplayMonitor(string Id, string Label, bool IsPrimary, int Number, int Left, int Top, int Width, int Height);
