@@ -444,7 +444,10 @@ namespace Gensokun.App
                     ((global::Microsoft.UI.Xaml.Controls.NavigationView)target).SelectionChanged += this.OnNavigationSelectionChanged;
                     break;
                 case 19:
-                    ((global::Microsoft.UI.Xaml.Controls.HyperlinkButton)target).NavigateUri = new global::System.Uri(Strings.Get("About_Url"));
+                    if (global::System.Uri.TryCreate(Strings.Get("About_Url"), global::System.UriKind.Absolute, out global::System.Uri aboutUri))
+                    {
+                        ((global::Microsoft.UI.Xaml.Controls.HyperlinkButton)target).NavigateUri = aboutUri;
+                    }
                     break;
                 case 32:
                 case 33:

@@ -130,6 +130,7 @@ public sealed partial class MainWindow : Window
         MagnifierDelaySlider.StepFrequency = 0.1;
         MagnifierDelaySlider.ThumbToolTipValueConverter = new DelayToTextConverter();
         MagnifierDelayCard.Content = E(91, new StackPanel { Children = { E(93, Text()), E(94, Text()), E(92, MagnifierDelaySlider) } });
+        MagnifierMonitorSelector.DisplayMemberPath = nameof(MonitorOption.Label);
         MagnifierMonitorCard.Content = MagnifierMonitorSelector;
         var shapePanel = new StackPanel { Orientation = Orientation.Horizontal };
         shapePanel.Children.Add(E(96, RectangularShapeRadio));

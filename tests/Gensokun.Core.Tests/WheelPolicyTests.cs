@@ -51,3 +51,16 @@ public class WheelPolicyTests
         Assert.Equal((false, false, 100), policy.Resolve(null));
     }
 }
+
+public class KeyNamesTests
+{
+    [Fact]
+    public void KeysAreNamedForTheSettingsWindow()
+    {
+        Assert.Null(Gensokun.Core.Input.KeyNames.GetName(null));
+        Assert.Equal("A", Gensokun.Core.Input.KeyNames.GetName(0x41));
+        Assert.Equal("F12", Gensokun.Core.Input.KeyNames.GetName(0x7B));
+        Assert.Equal("Shift", Gensokun.Core.Input.KeyNames.GetName(0x10));
+        Assert.Equal("0xFF", Gensokun.Core.Input.KeyNames.GetName(0xFF));
+    }
+}
