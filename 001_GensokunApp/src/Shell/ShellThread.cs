@@ -131,7 +131,7 @@ internal sealed class ShellThread : IDisposable
         _taskbarCreated = RegisterWindowMessageW("TaskbarCreated");
         // A hidden top-level window: unlike a message-only one it receives the TaskbarCreated broadcast.
         _hwnd = CreateWindowExW(0, "GensokunShell", _strings.AppName, WS_POPUP, 0, 0, 0, 0, 0, 0, module, 0);
-        const uint overlay = WS_EX_TOPMOST | WS_EX_TRANSPARENT | WS_EX_LAYERED | WS_EX_NOACTIVATE | WS_EX_TOOLWINDOW_U;
+        const uint overlay = WS_EX_TOPMOST | WS_EX_TRANSPARENT | WS_EX_LAYERED | WS_EX_NOACTIVATE | (uint)WS_EX_TOOLWINDOW;
         _osd = CreateWindowExW(overlay, "GensokunOsd", null, WS_POPUP, 0, 0, OsdSize, OsdSize, 0, 0, module, 0);
         SetLayeredWindowAttributes(_osd, 0, 220, LWA_ALPHA);
         _lensHost = CreateWindowExW(overlay, "GensokunLens", null, WS_POPUP, 0, 0, LensSizes[0], LensSizes[0], 0, 0, module, 0);
