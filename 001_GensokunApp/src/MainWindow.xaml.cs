@@ -171,6 +171,7 @@ namespace Gensokun.App
         }
 
         private const string ItemLayoutKey = "GensokunItemLayout";
+        private DataTemplate? _itemLayoutTemplate;
 
         /// <summary>Shows each rule or draft of the two lists as the layout made for it.</summary>
         private sealed partial class ItemLayoutConverter(Func<object, object> layout) : IValueConverter
@@ -184,13 +185,14 @@ namespace Gensokun.App
         /// <summary>The item template of both lists: the item's layout from CreateRuleRow or CreateDraftRow.</summary>
         private DataTemplate ItemLayoutTemplate()
         {
+            if (_itemLayoutTemplate != null) return _itemLayoutTemplate;
             Application.Current.Resources[ItemLayoutKey] = new ItemLayoutConverter(item => item switch
             {
                 WheelAppRuleItem rule => CreateRuleRow(rule),
                 WheelAppDraftItem draft => CreateDraftRow(draft),
                 _ => null!,
             });
-            return (DataTemplate)XamlReader.Load(
+            return _itemLayoutTemplate = (DataTemplate)XamlReader.Load(
                 "<DataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\">"
                 + "<ContentPresenter Content=\"{Binding Converter={StaticResource " + ItemLayoutKey + "}}\"/></DataTemplate>");
         }
