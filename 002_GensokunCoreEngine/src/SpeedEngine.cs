@@ -118,6 +118,7 @@ public sealed class SpeedEngine
         lock (_gate)
         {
             _lastMoveSample = null;
+            _held.Clear();
             notify = RestoreDefaultLocked();
         }
         // Stop after releasing the engine lock so the inertia scheduler's own locking can never

@@ -117,6 +117,22 @@ public class SpeedEngineTests
     }
 
     [Fact]
+    public void ResetToNormalForgetsHeldKeys()
+    {
+        var engine = Engine();
+        var osd = 0;
+        engine.SpeedOsdRequested += (_, _, _) => osd++;
+        engine.HandleKey(Down(VirtualKeys.Control));
+        engine.HandleKey(Down(VirtualKeys.Alt));
+        engine.ResetToNormal();
+        engine.HandleMouse(Wheel(120));
+        _clock.Now += 100;
+        engine.HandleMouse(Wheel(120));
+        Assert.Equal(10, engine.DefaultSpeed);
+        Assert.Equal(0, osd);
+    }
+
+    [Fact]
     public void SwitchingShortcutsEndSlowMode()
     {
         var engine = Engine(s => s.Slow.VKey = VirtualKeys.Control);
