@@ -183,6 +183,14 @@ public partial class App : Application
 
     private async Task ShowHookErrorAsync(string message)
     {
+        // A window shown just now has no XamlRoot until its content has loaded.
+        var content = _window!.Content;
+        if (content.XamlRoot == null)
+        {
+            var loaded = new TaskCompletionSource();
+            ((FrameworkElement)content).Loaded += (_, _) => loaded.TrySetResult();
+            await loaded.Task;
+        }
         var dialog = new ContentDialog
         {
             Title = Strings.Get("HookError_Title"),
@@ -192,7 +200,7 @@ public partial class App : Application
                 TextWrapping = TextWrapping.Wrap
             },
             CloseButtonText = Strings.Get("Common_Ok"),
-            XamlRoot = _window!.Content.XamlRoot
+            XamlRoot = content.XamlRoot
         };
         try
         {
