@@ -37,16 +37,16 @@ public sealed partial class MainWindow : Window
     private readonly SettingsCard FastBoostCard = new();
     private readonly SettingsCard FastKeyCard = new();
     private readonly SettingsCard FastModeCard = new();
-    private readonly SettingsCard FastDetailCard = new();
+    private readonly SettingsCard FastSpeedCard = new();
     private readonly ComboBox BoostLevelSelector = new();
     private readonly ToggleSwitch FastToggleModeSwitch = new();
     private readonly Button FastKeyButton = new();
 
-    private readonly SettingsExpander masterExpander = new();
+    private readonly SettingsExpander wheelScopeExpander = new();
     private readonly ComboBox WheelScopeSelector = new();
-    private readonly SettingsCard wheelGlobalCard1 = new();
-    private readonly SettingsCard wheelGlobalCard2 = new();
-    private readonly SettingsCard wheelGlobalCard3 = new();
+    private readonly SettingsCard wheelReverseCard = new();
+    private readonly SettingsCard wheelInertiaCard = new();
+    private readonly SettingsCard wheelScrollAmountCard = new();
     private readonly ToggleSwitch WheelDirectionToggle = new();
     private readonly ToggleSwitch WheelInertiaToggle = new();
     private readonly Slider WheelScrollAmountSlider = new() { Minimum = 0, Maximum = 4, StepFrequency = 1, SnapsTo = SliderSnapsTo.StepValues };
@@ -55,20 +55,20 @@ public sealed partial class MainWindow : Window
     private readonly ItemsControl wheelAppRuleList = new();
     private readonly ItemsControl wheelAppDraftList = new();
 
-    private readonly SettingsCard magnifierCard = new();
+    private readonly SettingsCard wheelSpeedChangeCard = new();
     private readonly SettingsExpander MagnifierExpander = new();
 
     private readonly ToggleSwitch MasterToggle = new();
     private readonly TextBlock onOffStatusText = new();
 
     private readonly ToggleSwitch SlowToggle = new();
-    private readonly SettingsCard SlowCard = new();
-    private readonly SettingsCard SlowSettingsCard = new();
-    private readonly SettingsCard SlowDetailsCard = new();
-    private readonly TextBlock slowOpacityText = new();
+    private readonly SettingsCard SlowSpeedCard = new();
+    private readonly SettingsCard SlowKeyCard = new();
+    private readonly SettingsCard SlowModeCard = new();
+    private readonly TextBlock slowToggleModeText = new();
     private readonly ToggleSwitch SlowToggleModeSwitch = new();
     private readonly Button SlowKeyButton = new();
-    private readonly StackPanel slowOpacityPanel = new();
+    private readonly StackPanel slowSpeedPanel = new();
     private readonly Slider SlowSpeedSlider = new() { Minimum = 1, Maximum = 20 };
 
     private readonly ToggleSwitch WindowEdgeSlowToggle = new();
@@ -145,7 +145,7 @@ public sealed partial class MainWindow : Window
         MagnifierExpander.Items.Add(E(88, MagnifierShapeCard));
         MagnifierExpander.Items.Add(E(89, MagnifierMonitorCard));
         MagnifierExpander.Items.Add(E(90, MagnifierDelayCard));
-        E(71, magnifierCard).Content = Row(E(109, Text()), E(110, WheelChangeToggle));
+        E(71, wheelSpeedChangeCard).Content = Row(E(109, Text()), E(110, WheelChangeToggle));
         var startupCard = E(73, new SettingsCard { Content = Row(E(82, Text()), E(83, RunAtStartupToggle)) });
         var restart = E(75, new Grid { ColumnSpacing = 8, ColumnDefinitions = { new ColumnDefinition(), new ColumnDefinition { Width = GridLength.Auto } } });
         var restartButton = E(81, new Button());
@@ -158,25 +158,25 @@ public sealed partial class MainWindow : Window
         FastBoostCard.Content = Items(E(122, BoostLevelSelector), 123, 124, 125, 126);
         FastModeCard.Content = Row(E(127, Text()), E(128, FastToggleModeSwitch));
         FastKeyCard.Content = E(129, FastKeyButton);
-        FastDetailCard.Content = E(130, new StackPanel { Children = { E(132, Text()), E(133, Text()), E(131, FastSpeedSlider) } });
+        FastSpeedCard.Content = E(130, new StackPanel { Children = { E(132, Text()), E(133, Text()), E(131, FastSpeedSlider) } });
         // The toggle sits in the expander's header content, so it stays usable while collapsed.
         // Items appear only when expanded.
         E(115, FastExpander).Content = Row(E(116, Text()), E(117, FastToggle));
         FastExpander.Items.Add(E(121, FastBoostCard));
         FastExpander.Items.Add(E(120, FastModeCard));
         FastExpander.Items.Add(E(119, FastKeyCard));
-        FastExpander.Items.Add(E(118, FastDetailCard));
+        FastExpander.Items.Add(E(118, FastSpeedCard));
 
         E(113, SlowExpander).Content = Row(E(143, Text()), E(144, SlowToggle));
-        slowOpacityPanel.Children.Add(E(153, Text()));
-        slowOpacityPanel.Children.Add(E(154, Text()));
-        slowOpacityPanel.Children.Add(E(152, SlowSpeedSlider));
-        E(145, SlowCard).Content = E(151, slowOpacityPanel);
-        E(146, SlowSettingsCard).Content = E(150, SlowKeyButton);
-        E(147, SlowDetailsCard).Content = Row(E(148, slowOpacityText), E(149, SlowToggleModeSwitch));
-        SlowExpander.Items.Add(SlowCard);
-        SlowExpander.Items.Add(SlowSettingsCard);
-        SlowExpander.Items.Add(SlowDetailsCard);
+        slowSpeedPanel.Children.Add(E(153, Text()));
+        slowSpeedPanel.Children.Add(E(154, Text()));
+        slowSpeedPanel.Children.Add(E(152, SlowSpeedSlider));
+        E(145, SlowSpeedCard).Content = E(151, slowSpeedPanel);
+        E(146, SlowKeyCard).Content = E(150, SlowKeyButton);
+        E(147, SlowModeCard).Content = Row(E(148, slowToggleModeText), E(149, SlowToggleModeSwitch));
+        SlowExpander.Items.Add(SlowSpeedCard);
+        SlowExpander.Items.Add(SlowKeyCard);
+        SlowExpander.Items.Add(SlowModeCard);
 
         E(114, WindowEdgeSlowExpander).Content = Row(E(134, Text()), E(135, WindowEdgeSlowToggle));
         var thresholdLabels = new Grid { ColumnDefinitions = { new ColumnDefinition(), new ColumnDefinition { Width = GridLength.Auto } } };
@@ -199,20 +199,20 @@ public sealed partial class MainWindow : Window
 
         // Wheel: the scope, the global settings and the per-application rules.
         WheelScrollAmountSlider.ThumbToolTipValueConverter = new WheelScrollToTextConverter();
-        E(21, masterExpander).Content = Items(E(22, WheelScopeSelector), 23, 24, 25);
-        E(26, wheelGlobalCard1).Content = Row(E(69, Text()), E(70, WheelDirectionToggle));
-        E(27, wheelGlobalCard2).Content = Row(E(67, Text()), E(68, WheelInertiaToggle));
-        E(28, wheelGlobalCard3).Content = E(66, WheelScrollAmountSlider);
+        E(21, wheelScopeExpander).Content = Items(E(22, WheelScopeSelector), 23, 24, 25);
+        E(26, wheelReverseCard).Content = Row(E(69, Text()), E(70, WheelDirectionToggle));
+        E(27, wheelInertiaCard).Content = Row(E(67, Text()), E(68, WheelInertiaToggle));
+        E(28, wheelScrollAmountCard).Content = E(66, WheelScrollAmountSlider);
         var addButton = E(34, new Button { Content = E(35, new TextBlock()) });
         E(29, wheelAppListCard).Content = new StackPanel
         {
             Spacing = 4,
             Children = { E(30, wheelScopeListHeaderText), E(31, new TextBlock()), E(32, wheelAppRuleList), E(33, wheelAppDraftList), addButton },
         };
-        masterExpander.Items.Add(wheelGlobalCard1);
-        masterExpander.Items.Add(wheelGlobalCard2);
-        masterExpander.Items.Add(wheelGlobalCard3);
-        masterExpander.Items.Add(wheelAppListCard);
+        wheelScopeExpander.Items.Add(wheelReverseCard);
+        wheelScopeExpander.Items.Add(wheelInertiaCard);
+        wheelScopeExpander.Items.Add(wheelScrollAmountCard);
+        wheelScopeExpander.Items.Add(wheelAppListCard);
 
         var info = Page(
             E(17, new TextBlock { FontSize = 28 }),
@@ -222,8 +222,8 @@ public sealed partial class MainWindow : Window
         UIElement[] pages =
         [
             root,
-            Page(masterExpander),
-            Page(magnifierCard, MagnifierExpander, startupCard, languageCard),
+            Page(wheelScopeExpander),
+            Page(wheelSpeedChangeCard, MagnifierExpander, startupCard, languageCard),
             info,
         ];
         var nav = E(7, new NavigationView
@@ -286,7 +286,7 @@ public sealed partial class MainWindow : Window
         Bind(FastBoostCard, Control.IsEnabledProperty, nameof(ViewModel.FastEnabled));
         Bind(FastKeyCard, Control.IsEnabledProperty, nameof(ViewModel.FastEnabled));
         Bind(FastModeCard, Control.IsEnabledProperty, nameof(ViewModel.FastEnabled));
-        Bind(FastDetailCard, Control.IsEnabledProperty, nameof(ViewModel.FastEnabled));
+        Bind(FastSpeedCard, Control.IsEnabledProperty, nameof(ViewModel.FastEnabled));
         // The boost level is stored as the list position. Level 0 is the first item, and -1 means
         // nothing is selected.
         Bind(BoostLevelSelector, Selector.SelectedIndexProperty, nameof(ViewModel.BoostLevel), BindingMode.TwoWay);

@@ -91,9 +91,9 @@ public sealed partial class MainWindow : Window
         BindTwoWay(SlowExpander, SettingsExpander.IsExpandedProperty, "SlowExpanderExpanded");
         BindTwoWay(SlowToggle, ToggleSwitch.IsOnProperty, "SlowEnabled");
         // All three slow-mode cards share the SlowEnabled source and grey out together.
-        BindOneWay(SlowCard, Control.IsEnabledProperty, "SlowEnabled");
-        BindOneWay(SlowSettingsCard, Control.IsEnabledProperty, "SlowEnabled");
-        BindOneWay(SlowDetailsCard, Control.IsEnabledProperty, "SlowEnabled");
+        BindOneWay(SlowSpeedCard, Control.IsEnabledProperty, "SlowEnabled");
+        BindOneWay(SlowKeyCard, Control.IsEnabledProperty, "SlowEnabled");
+        BindOneWay(SlowModeCard, Control.IsEnabledProperty, "SlowEnabled");
         BindTwoWay(SlowToggleModeSwitch, ToggleSwitch.IsOnProperty, "SlowToggleMode");
         // The button only shows the key name; it never sets it.
         BindOneWay(SlowKeyButton, ContentControl.ContentProperty, "SlowKeyName");

@@ -54,8 +54,8 @@ public sealed partial class MainWindow : Window
         if (all || propertyName == nameof(SettingsViewModel.MasterEnabled))
         {
             bool masterEnabled = viewModel.MasterEnabled;
-            masterExpander.IsEnabled = masterEnabled;
-            magnifierCard.IsEnabled = masterEnabled;
+            wheelScopeExpander.IsEnabled = masterEnabled;
+            wheelSpeedChangeCard.IsEnabled = masterEnabled;
             MagnifierExpander.IsEnabled = masterEnabled;
             SlowExpander.IsEnabled = masterEnabled;
             FastExpander.IsEnabled = masterEnabled;
@@ -70,8 +70,8 @@ public sealed partial class MainWindow : Window
             || propertyName == nameof(SettingsViewModel.SlowEnabled))
         {
             double slowOpacity = EnabledOpacity(viewModel.MasterEnabled, viewModel.SlowEnabled);
-            slowOpacityText.Opacity = slowOpacity;
-            slowOpacityPanel.Opacity = slowOpacity;
+            slowToggleModeText.Opacity = slowOpacity;
+            slowSpeedPanel.Opacity = slowOpacity;
         }
 
         if (all || propertyName == nameof(SettingsViewModel.WheelScopeIndex))
@@ -82,9 +82,9 @@ public sealed partial class MainWindow : Window
         if (all || propertyName == nameof(SettingsViewModel.WheelGlobalTogglesEnabled))
         {
             bool globalTogglesEnabled = viewModel.WheelGlobalTogglesEnabled;
-            wheelGlobalCard1.IsEnabled = globalTogglesEnabled;
-            wheelGlobalCard2.IsEnabled = globalTogglesEnabled;
-            wheelGlobalCard3.IsEnabled = globalTogglesEnabled;
+            wheelReverseCard.IsEnabled = globalTogglesEnabled;
+            wheelInertiaCard.IsEnabled = globalTogglesEnabled;
+            wheelScrollAmountCard.IsEnabled = globalTogglesEnabled;
         }
 
         if (all || propertyName == nameof(SettingsViewModel.WheelAppListEnabled))

@@ -14,7 +14,7 @@ public sealed partial class MainWindow : Window
             // bit 0 set. The string is fetched before the test either way.
             if((phase & ((int)-2147483647)) != 0)
             {
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(wheelGlobalCard3, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(wheelScrollAmountCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_3392083151(int phase)
@@ -23,7 +23,7 @@ public sealed partial class MainWindow : Window
             global::System.String nextValue = Strings.Get("WheelScroll_Description");
             if((phase & ((int)-2147483647)) != 0)
             {
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(wheelGlobalCard3, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(wheelScrollAmountCard, nextValue, null);
             }
         }
         private void Invoke_M_EnabledOpacity_1543056748(int phase)
@@ -148,21 +148,20 @@ public sealed partial class MainWindow : Window
         }
         private void Invoke_Gensokun_App_Strings_M_Get_3485613163(int phase)
         {
-            // magnifierCard takes its header from the Wheel_Header key. Renaming either the key or
-            // the card requires keeping this pairing in mind.
+            // wheelSpeedChangeCard takes its header from the Wheel_Header key.
             global::System.String nextValue = Strings.Get("Wheel_Header");
             if((phase & ((int)-2147483647)) != 0)
             {
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(magnifierCard, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(wheelSpeedChangeCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_324329944(int phase)
         {
-            // The description for magnifierCard comes from Wheel_Description.
+            // The description for wheelSpeedChangeCard comes from Wheel_Description.
             global::System.String nextValue = Strings.Get("Wheel_Description");
             if((phase & ((int)-2147483647)) != 0)
             {
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(magnifierCard, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(wheelSpeedChangeCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_2278544202(int phase)
@@ -614,43 +613,43 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3245602903(int phase)
         {
             global::System.String nextValue = Strings.Get("Key_Header");
-            // One localized header is written to both obj119 and SlowSettingsCard. Changing the
+            // One localized header is written to both obj119 and SlowKeyCard. Changing the
             // key changes both cards.
             if((phase & ((int)-2147483647)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj119, nextValue, null);
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(SlowSettingsCard, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(SlowKeyCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_192830268(int phase)
         {
             global::System.String nextValue = Strings.Get("Key_Description");
-            // The description key is likewise shared by obj119 and SlowSettingsCard.
+            // The description key is likewise shared by obj119 and SlowKeyCard.
             if((phase & ((int)-2147483647)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj119, nextValue, null);
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(SlowSettingsCard, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(SlowKeyCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_4103980677(int phase)
         {
             global::System.String nextValue = Strings.Get("ToggleMode_Header");
-            // ToggleMode_Header is shared by obj120 and SlowDetailsCard, so the slow and fast
+            // ToggleMode_Header is shared by obj120 and SlowModeCard, so the slow and fast
             // toggle-mode cards always carry the same wording.
             if((phase & ((int)-2147483647)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj120, nextValue, null);
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(SlowDetailsCard, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(SlowModeCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_4082394952(int phase)
         {
             global::System.String nextValue = Strings.Get("ToggleMode_Description");
-            // Same sharing as the header: obj120 and SlowDetailsCard receive one description.
+            // Same sharing as the header: obj120 and SlowModeCard receive one description.
             if((phase & ((int)-2147483647)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj120, nextValue, null);
-                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(SlowDetailsCard, nextValue, null);
+                XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(SlowModeCard, nextValue, null);
             }
         }
         private void Invoke_Gensokun_App_Strings_M_Get_4036073241(int phase)
@@ -836,8 +835,7 @@ public sealed partial class MainWindow : Window
             global::System.String nextValue = dataRoot.OnOff(p0);
             if((phase & ((int)-1073741823)) != 0)
             {
-                // slowOpacityText receives the on/off text of SlowToggleMode, not an opacity.
-                XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(slowOpacityText, nextValue, null);
+                XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(slowToggleModeText, nextValue, null);
             }
         }
     }

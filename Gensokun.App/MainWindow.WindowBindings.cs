@@ -92,9 +92,8 @@ namespace Gensokun.App
                         break;
                     case 21:
                         {
-                            // This expander takes the wheel scope header and description strings,
-                            // despite its name.
-                            this.masterExpander = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsExpander>(target);
+                            // This expander takes the wheel scope header and description strings.
+                            this.wheelScopeExpander = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsExpander>(target);
                         }
                         break;
                     case 23:
@@ -117,20 +116,19 @@ namespace Gensokun.App
                         break;
                     case 26:
                         {
-                            // Cards 1 and 2 of the global wheel section get the reverse-direction
-                            // and inertia texts respectively, so swapping them in markup swaps
-                            // their labels.
-                            this.wheelGlobalCard1 = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            // The reverse-direction and inertia cards of the global wheel section
+                            // get their texts by their connection ids.
+                            this.wheelReverseCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 27:
                         {
-                            this.wheelGlobalCard2 = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            this.wheelInertiaCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 28:
                         {
-                            this.wheelGlobalCard3 = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            this.wheelScrollAmountCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 29:
@@ -178,7 +176,7 @@ namespace Gensokun.App
                         break;
                     case 71:
                         {
-                            this.magnifierCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            this.wheelSpeedChangeCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 73:
@@ -574,22 +572,22 @@ namespace Gensokun.App
                         break;
                     case 145:
                         {
-                            this.SlowCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            this.SlowSpeedCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 146:
                         {
-                            this.SlowSettingsCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            this.SlowKeyCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 147:
                         {
-                            this.SlowDetailsCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
+                            this.SlowModeCard = global::WinRT.CastExtensions.As<global::CommunityToolkit.WinUI.Controls.SettingsCard>(target);
                         }
                         break;
                     case 148:
                         {
-                            this.slowOpacityText = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                            this.slowToggleModeText = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
                         }
                         break;
                     case 149:
@@ -607,7 +605,7 @@ namespace Gensokun.App
                         break;
                     case 151:
                         {
-                            this.slowOpacityPanel = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.StackPanel>(target);
+                            this.slowSpeedPanel = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.StackPanel>(target);
                         }
                         break;
                     case 152:
@@ -1017,7 +1015,7 @@ namespace Gensokun.App
                 global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelScope_Header");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(this.masterExpander, value, null);
+                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(this.wheelScopeExpander, value, null);
                 }
             }
             private void Invoke_Gensokun_App_Strings_M_Get_2019250386(global::System.Int32 phase)
@@ -1025,7 +1023,7 @@ namespace Gensokun.App
                 global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelScope_Description");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(this.masterExpander, value, null);
+                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(this.wheelScopeExpander, value, null);
                 }
             }
             private void Invoke_Gensokun_App_Strings_M_Get_505263271(global::System.Int32 phase)
@@ -1056,12 +1054,12 @@ namespace Gensokun.App
             }
             private void Invoke_Gensokun_App_Strings_M_Get_2861476759(global::System.Int32 phase)
             {
-                // Card 1 is the reverse-direction card. Its header and description are applied by
-                // two separate invokers.
+                // The reverse-direction card's header and description are applied by two separate
+                // invokers.
                 global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelReverse_Header");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(this.wheelGlobalCard1, value, null);
+                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(this.wheelReverseCard, value, null);
                 }
             }
             private void Invoke_Gensokun_App_Strings_M_Get_391464112(global::System.Int32 phase)
@@ -1069,17 +1067,16 @@ namespace Gensokun.App
                 global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelReverse_Description");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(this.wheelGlobalCard1, value, null);
+                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(this.wheelReverseCard, value, null);
                 }
             }
             private void Invoke_Gensokun_App_Strings_M_Get_3151025971(global::System.Int32 phase)
             {
-                // Card 2 is the inertia card. Its header and description are applied by two
-                // separate invokers.
+                // The inertia card's header and description are applied by two separate invokers.
                 global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelInertia_Header");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(this.wheelGlobalCard2, value, null);
+                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(this.wheelInertiaCard, value, null);
                 }
             }
             private void Invoke_Gensokun_App_Strings_M_Get_3098158996(global::System.Int32 phase)
@@ -1087,7 +1084,7 @@ namespace Gensokun.App
                 global::System.String value = global::Gensokun.App.Strings.@Get((global::System.String)@"WheelInertia_Description");
                 if ((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(this.wheelGlobalCard2, value, null);
+                    global::Gensokun.App.MainWindow.XamlBindingSetters.@Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(this.wheelInertiaCard, value, null);
                 }
             }
         }
@@ -1098,7 +1095,7 @@ namespace Gensokun.App
 {
     partial class MainWindow
     {
-        /// <summary>The members of the window's bindings that were not in the generated files above.</summary>
+        /// <summary>The members of the window's bindings that were not in the generated part above.</summary>
         private partial class MainWindow_obj1_Bindings
         {
             private delegate void InvokeFunctionDelegate(int phase);
