@@ -14,12 +14,10 @@ namespace Gensokun.App
         {
             private void Update_Gensokun_App_Strings_M_Get_3979680249(int phase)
             {
-                // The mask is bit 0 plus bit 31, since (1 << 31) and NOT_PHASED are the same bit.
-                // DATA_CHANGED (bit 30) is not in the mask, so this function binding is queued
+                // DATA_CHANGED is not in the mask, so this function binding is queued
                 // only on the first phase or an unphased update and never on a property change.
-                if((phase & ((1 << 0) | (1 << 31) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | NOT_PHASED)) != 0)
                 {
-                    PendingFunctionBindings["Gensokun_App_Strings_M_Get_3979680249"] = Invoke_Gensokun_App_Strings_M_Get_3979680249;
                     PendingFunctionBindings["Gensokun_App_Strings_M_Get_3979680249"] = Invoke_Gensokun_App_Strings_M_Get_3979680249;
                 }
             }
@@ -28,21 +26,21 @@ namespace Gensokun.App
                 // Unlike the function binding above, this mask includes DATA_CHANGED. That lets
                 // PropertyChanged_ push a new Reverse value into the checkbox after the first
                 // load.
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_ToggleButton_IsChecked(this.obj63, obj, null);
                 }
             }
             private void Update_ReverseDecorations(global::Windows.UI.Text.TextDecorations obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_TextDecorations(this.obj64, obj);
                 }
             }
             private void Update_Icon(global::Microsoft.UI.Xaml.Media.ImageSource obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Image_Source(this.obj65, obj, null);
                 }
@@ -691,7 +689,7 @@ namespace Gensokun.App
             }
             private void Update_EditVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj50, obj);
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj60, obj);
@@ -700,14 +698,14 @@ namespace Gensokun.App
             }
             private void Update_ScrollIndex(global::System.Double obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_RangeBase_Value(this.obj52, obj);
                 }
             }
             private void Update_DisplayVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj54, obj);
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj57, obj);
@@ -716,42 +714,42 @@ namespace Gensokun.App
             }
             private void Update_EditGlyph(global::System.String obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_FontIcon_Glyph(this.obj56, obj, null);
                 }
             }
             private void Update_ScrollAmountText(global::System.String obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj55, obj, null);
                 }
             }
             private void Update_InertiaOpacity(global::System.Double obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj57, obj);
                 }
             }
             private void Update_Inertia(global::System.Boolean obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_ToggleButton_IsChecked(this.obj60, obj, null);
                 }
             }
             private void Update_InertiaDecorations(global::Windows.UI.Text.TextDecorations obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_TextDecorations(this.obj58, obj);
                 }
             }
             private void Update_ReverseOpacity(global::System.Double obj, int phase)
             {
-                if((phase & ((1 << 0) | (1 << 30) | NOT_PHASED)) != 0)
+                if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
                 {
                     MainWindow.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj61, obj);
                 }

@@ -10,9 +10,8 @@ public sealed partial class MainWindow : Window
         {
             // Strings.Get runs on every call, even when the phase bits then skip the setter.
             global::System.String nextValue = Strings.Get("WheelScroll_Header");
-            // The mask is 0x80000001, so this header is written only when the phase has bit 31 or
-            // bit 0 set. The string is fetched before the test either way.
-            if((phase & ((int)-2147483647)) != 0)
+            // This header is written only in the first phase or an unphased update.
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(wheelScrollAmountCard, nextValue, null);
             }
@@ -21,7 +20,7 @@ public sealed partial class MainWindow : Window
         {
             // The description is fetched unconditionally and applied only for matching phases.
             global::System.String nextValue = Strings.Get("WheelScroll_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(wheelScrollAmountCard, nextValue, null);
             }
@@ -38,10 +37,9 @@ public sealed partial class MainWindow : Window
             // One opacity value is shared by the header text, the empty-list text and the rule
             // list, so the whole per-application block dims together.
             global::System.Double nextValue = dataRoot.EnabledOpacity(p0);
-            // The mask is 0xC0000001, one bit wider than the mask on the string-only setters.
-            // View-model-driven values are therefore written in every phase that writes a label,
-            // plus phases with bit 30 set.
-            if((phase & ((int)-1073741823)) != 0)
+            // The mask adds DATA_CHANGED to the one on the string-only setters. View-model-driven
+            // values are therefore written in every phase that writes a label, and on data changes.
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 // The three setters must stay in one branch. Splitting them would let the header,
                 // the empty text and the list show different dimming for the same flag.
@@ -60,7 +58,7 @@ public sealed partial class MainWindow : Window
             // The same WheelAppListEnabled flag drives both opacity and visibility of the header
             // text. When the flag is false, the header can be hidden as well as dimmed.
             global::Microsoft.UI.Xaml.Visibility nextValue = dataRoot.VisibleWhen(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(wheelScopeListHeaderText, nextValue);
             }
@@ -70,7 +68,7 @@ public sealed partial class MainWindow : Window
             // The text of obj31 is a fixed label. Whether it appears depends only on the
             // rule-list-empty binding.
             global::System.String nextValue = Strings.Get("WheelApp_Empty");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj31, nextValue, null);
             }
@@ -85,7 +83,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::Microsoft.UI.Xaml.Visibility nextValue = dataRoot.VisibleWhen(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(obj31, nextValue);
             }
@@ -93,7 +91,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3442895004(int phase)
         {
             global::System.String nextValue = Strings.Get("WheelApp_Add");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj35, nextValue, null);
             }
@@ -109,7 +107,7 @@ public sealed partial class MainWindow : Window
             // OnOff turns the flag into localized display text. The label changes only through
             // this binding, not through the control itself.
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj67, nextValue, null);
             }
@@ -124,7 +122,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.Double nextValue = dataRoot.EnabledOpacity(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 // obj67 and obj69 always share this value; their texts come from separate flags.
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(obj67, nextValue);
@@ -141,7 +139,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj69, nextValue, null);
             }
@@ -150,7 +148,7 @@ public sealed partial class MainWindow : Window
         {
             // wheelSpeedChangeCard takes its header from the Wheel_Header key.
             global::System.String nextValue = Strings.Get("Wheel_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(wheelSpeedChangeCard, nextValue, null);
             }
@@ -159,7 +157,7 @@ public sealed partial class MainWindow : Window
         {
             // The description for wheelSpeedChangeCard comes from Wheel_Description.
             global::System.String nextValue = Strings.Get("Wheel_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(wheelSpeedChangeCard, nextValue, null);
             }
@@ -167,7 +165,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2278544202(int phase)
         {
             global::System.String nextValue = Strings.Get("Magnifier_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(MagnifierExpander, nextValue, null);
             }
@@ -175,7 +173,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_861274297(int phase)
         {
             global::System.String nextValue = Strings.Get("Magnifier_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(MagnifierExpander, nextValue, null);
             }
@@ -183,7 +181,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1184997921(int phase)
         {
             global::System.String nextValue = Strings.Get("Startup_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj73, nextValue, null);
             }
@@ -191,7 +189,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1099292848(int phase)
         {
             global::System.String nextValue = Strings.Get("Language_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj74, nextValue, null);
             }
@@ -208,7 +206,7 @@ public sealed partial class MainWindow : Window
             // VisibleWhen maps the boolean to a Visibility. What false yields is decided by
             // VisibleWhen, not here.
             global::Microsoft.UI.Xaml.Visibility nextValue = dataRoot.VisibleWhen(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(obj75, nextValue);
             }
@@ -218,7 +216,7 @@ public sealed partial class MainWindow : Window
             // The three language options are plain content strings. Their order in the list is
             // defined outside this method.
             global::System.String nextValue = Strings.Get("Language_Auto");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj77, nextValue, null);
             }
@@ -226,7 +224,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2639596106(int phase)
         {
             global::System.String nextValue = Strings.Get("Language_Japanese");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj78, nextValue, null);
             }
@@ -234,7 +232,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_494632911(int phase)
         {
             global::System.String nextValue = Strings.Get("Language_English");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj79, nextValue, null);
             }
@@ -243,7 +241,7 @@ public sealed partial class MainWindow : Window
         {
             // The restart hint text is always set; whether it shows depends on obj75's visibility.
             global::System.String nextValue = Strings.Get("Language_RestartHint");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj80, nextValue, null);
             }
@@ -251,7 +249,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1057779068(int phase)
         {
             global::System.String nextValue = Strings.Get("Language_RestartButton");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj81, nextValue, null);
             }
@@ -265,7 +263,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj82, nextValue, null);
             }
@@ -278,7 +276,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj84, nextValue, null);
             }
@@ -293,7 +291,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.Double nextValue = dataRoot.EnabledOpacity(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 // obj84, obj109, obj116, obj134, obj137 and obj143 all receive the same value.
                 // Their on/off texts come from MagnifierEnabled, WheelChangeEnabled, FastEnabled,
@@ -309,7 +307,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3265576803(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierZoom_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj86, nextValue, null);
             }
@@ -317,7 +315,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_500543872(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierZoom_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj86, nextValue, null);
             }
@@ -325,7 +323,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3182528825(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierSize_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj87, nextValue, null);
             }
@@ -333,7 +331,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2886246746(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierSize_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj87, nextValue, null);
             }
@@ -341,7 +339,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2815621763(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierShape_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj88, nextValue, null);
             }
@@ -349,7 +347,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2301920490(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierShape_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj88, nextValue, null);
             }
@@ -357,7 +355,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1507220312(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierMonitor_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj89, nextValue, null);
             }
@@ -365,7 +363,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3875836405(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierMonitor_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj89, nextValue, null);
             }
@@ -390,7 +388,7 @@ public sealed partial class MainWindow : Window
             // magnifier options dim when either one is off, as far as EnabledOpacity(p0, p1)
             // decides.
             global::System.Double nextValue = dataRoot.EnabledOpacity(p0, p1);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(obj91, nextValue);
             }
@@ -398,7 +396,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3340462105(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierDelay_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj93, nextValue, null);
             }
@@ -406,7 +404,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1846886756(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierDelay_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj94, nextValue, null);
             }
@@ -414,7 +412,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_325427622(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierMonitor_NotFound");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 // The placeholder is shown only while the ComboBox has no selected item, so this
                 // text appears when no monitor is selected.
@@ -424,7 +422,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3876154629(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierShape_Rectangle");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj96, nextValue, null);
             }
@@ -432,7 +430,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1354156260(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierShape_Circle");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj97, nextValue, null);
             }
@@ -441,7 +439,7 @@ public sealed partial class MainWindow : Window
         {
             // Size labels map onto obj99 through obj102. OtherMonitor is the fourth choice.
             global::System.String nextValue = Strings.Get("MagnifierSize_Normal");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj99, nextValue, null);
             }
@@ -449,7 +447,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1122080455(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierSize_Large");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj100, nextValue, null);
             }
@@ -457,7 +455,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3511302697(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierSize_Huge");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj101, nextValue, null);
             }
@@ -465,7 +463,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_4002068324(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierSize_OtherMonitor");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj102, nextValue, null);
             }
@@ -474,7 +472,7 @@ public sealed partial class MainWindow : Window
         {
             // Zoom labels X2 through X32 map one-to-one onto obj104 through obj108.
             global::System.String nextValue = Strings.Get("MagnifierZoom_X2");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj104, nextValue, null);
             }
@@ -482,7 +480,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_4005862586(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierZoom_X4");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj105, nextValue, null);
             }
@@ -490,7 +488,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1680263758(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierZoom_X8");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj106, nextValue, null);
             }
@@ -498,7 +496,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_266506443(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierZoom_X16");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj107, nextValue, null);
             }
@@ -506,7 +504,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1429305861(int phase)
         {
             global::System.String nextValue = Strings.Get("MagnifierZoom_X32");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj108, nextValue, null);
             }
@@ -520,7 +518,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj109, nextValue, null);
             }
@@ -528,7 +526,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1175927958(int phase)
         {
             global::System.String nextValue = Strings.Get("Settings_Intro");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj111, nextValue, null);
             }
@@ -536,7 +534,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_69763960(int phase)
         {
             global::System.String nextValue = Strings.Get("Master_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj112, nextValue, null);
             }
@@ -544,7 +542,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2472467077(int phase)
         {
             global::System.String nextValue = Strings.Get("Master_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj112, nextValue, null);
             }
@@ -552,7 +550,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2472702223(int phase)
         {
             global::System.String nextValue = Strings.Get("Slow_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(SlowExpander, nextValue, null);
             }
@@ -560,7 +558,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1143757230(int phase)
         {
             global::System.String nextValue = Strings.Get("Slow_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(SlowExpander, nextValue, null);
             }
@@ -568,7 +566,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1730303406(int phase)
         {
             global::System.String nextValue = Strings.Get("WindowEdgeSlow_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(WindowEdgeSlowExpander, nextValue, null);
             }
@@ -576,7 +574,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2954035609(int phase)
         {
             global::System.String nextValue = Strings.Get("WindowEdgeSlow_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(WindowEdgeSlowExpander, nextValue, null);
             }
@@ -584,7 +582,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_3939107592(int phase)
         {
             global::System.String nextValue = Strings.Get("Fast_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Header(FastExpander, nextValue, null);
             }
@@ -592,7 +590,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2085573893(int phase)
         {
             global::System.String nextValue = Strings.Get("Fast_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsExpander_Description(FastExpander, nextValue, null);
             }
@@ -605,7 +603,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj116, nextValue, null);
             }
@@ -615,7 +613,7 @@ public sealed partial class MainWindow : Window
             global::System.String nextValue = Strings.Get("Key_Header");
             // One localized header is written to both obj119 and SlowKeyCard. Changing the
             // key changes both cards.
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj119, nextValue, null);
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(SlowKeyCard, nextValue, null);
@@ -625,7 +623,7 @@ public sealed partial class MainWindow : Window
         {
             global::System.String nextValue = Strings.Get("Key_Description");
             // The description key is likewise shared by obj119 and SlowKeyCard.
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj119, nextValue, null);
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(SlowKeyCard, nextValue, null);
@@ -636,7 +634,7 @@ public sealed partial class MainWindow : Window
             global::System.String nextValue = Strings.Get("ToggleMode_Header");
             // ToggleMode_Header is shared by obj120 and SlowModeCard, so the slow and fast
             // toggle-mode cards always carry the same wording.
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj120, nextValue, null);
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(SlowModeCard, nextValue, null);
@@ -646,7 +644,7 @@ public sealed partial class MainWindow : Window
         {
             global::System.String nextValue = Strings.Get("ToggleMode_Description");
             // Same sharing as the header: obj120 and SlowModeCard receive one description.
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj120, nextValue, null);
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(SlowModeCard, nextValue, null);
@@ -655,7 +653,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_4036073241(int phase)
         {
             global::System.String nextValue = Strings.Get("Boost_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Header(obj121, nextValue, null);
             }
@@ -663,7 +661,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_60096680(int phase)
         {
             global::System.String nextValue = Strings.Get("Boost_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_CommunityToolkit_WinUI_Controls_SettingsCard_Description(obj121, nextValue, null);
             }
@@ -673,7 +671,7 @@ public sealed partial class MainWindow : Window
             // The Boost_None, X8, X16 and X32 labels each go to their own item, obj123 through
             // obj126.
             global::System.String nextValue = Strings.Get("Boost_None");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj123, nextValue, null);
             }
@@ -681,7 +679,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1418324730(int phase)
         {
             global::System.String nextValue = Strings.Get("Boost_X8");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj124, nextValue, null);
             }
@@ -689,7 +687,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1463188453(int phase)
         {
             global::System.String nextValue = Strings.Get("Boost_X16");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj125, nextValue, null);
             }
@@ -697,7 +695,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2625987871(int phase)
         {
             global::System.String nextValue = Strings.Get("Boost_X32");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj126, nextValue, null);
             }
@@ -712,7 +710,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj127, nextValue, null);
             }
@@ -732,7 +730,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.Double nextValue = dataRoot.EnabledOpacity(p0, p1);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 // obj127 and obj130 share the combined value. obj116 itself is dimmed only by
                 // MasterEnabled, in the master-switch opacity method.
@@ -745,7 +743,7 @@ public sealed partial class MainWindow : Window
             global::System.String nextValue = Strings.Get("Speed_Header");
             // Speed_Header fills obj132 and obj153 together. Two speed sections show identical
             // labels.
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj132, nextValue, null);
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj153, nextValue, null);
@@ -755,7 +753,7 @@ public sealed partial class MainWindow : Window
         {
             global::System.String nextValue = Strings.Get("Speed_Description");
             // Speed_Description is shared by obj133 and obj154 in the same way.
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj133, nextValue, null);
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj154, nextValue, null);
@@ -771,7 +769,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj134, nextValue, null);
             }
@@ -781,7 +779,7 @@ public sealed partial class MainWindow : Window
             // The Low and High threshold labels go to obj139 and obj140, separate from the header
             // in obj141.
             global::System.String nextValue = Strings.Get("WindowEdgeSlowThreshold_Low");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj139, nextValue, null);
             }
@@ -789,7 +787,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_1621125526(int phase)
         {
             global::System.String nextValue = Strings.Get("WindowEdgeSlowThreshold_High");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj140, nextValue, null);
             }
@@ -797,7 +795,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2923661055(int phase)
         {
             global::System.String nextValue = Strings.Get("WindowEdgeSlowThreshold_Header");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj141, nextValue, null);
             }
@@ -805,7 +803,7 @@ public sealed partial class MainWindow : Window
         private void Invoke_Gensokun_App_Strings_M_Get_2448028100(int phase)
         {
             global::System.String nextValue = Strings.Get("WindowEdgeSlowThreshold_Description");
-            if((phase & ((int)-2147483647)) != 0)
+            if((phase & ((1 << 0) | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj142, nextValue, null);
             }
@@ -819,7 +817,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(obj143, nextValue, null);
             }
@@ -833,7 +831,7 @@ public sealed partial class MainWindow : Window
                 return;
             }
             global::System.String nextValue = dataRoot.OnOff(p0);
-            if((phase & ((int)-1073741823)) != 0)
+            if((phase & ((1 << 0) | DATA_CHANGED | NOT_PHASED)) != 0)
             {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(slowToggleModeText, nextValue, null);
             }
