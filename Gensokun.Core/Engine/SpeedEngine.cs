@@ -104,7 +104,7 @@ public sealed class SpeedEngine
             _speed.SetSpeed(_defaultSpeed);
             _state = State.Normal;
             _lastMoveSample = null;
-            // spec.md: when the disable flag turns off, speed goes back to normal.
+            // When the disable flag turns off, speed goes back to normal.
             notify = TrayStateOf(_state, _suspended);
         }
         if (stopInertia) _pointer.StopWheelInertia();
@@ -222,7 +222,6 @@ public sealed class SpeedEngine
     public bool HandleMouse(MouseHookEvent e)
     {
         var swallow = false;
-        (int Def, int X, int Y)? notifyDef = null;
         (int Speed, int X, int Y)? notifyOsd = null;
         int? notifyDefault = null;
         TrayState? notifyState = null;
@@ -296,7 +295,7 @@ public sealed class SpeedEngine
                         {
                             // First tick of a session: show the OSD with the current default
                             // speed but leave the pointer speed alone.
-                            notifyDef = (_defaultSpeed, e.X, e.Y);
+                            notifyOsd = (_defaultSpeed, e.X, e.Y);
                             break;
                         }
 
@@ -312,7 +311,7 @@ public sealed class SpeedEngine
                                 _speed.SetSpeed(next);
                             notifyDefault = next;
                         }
-                        notifyDef = (next, e.X, e.Y);
+                        notifyOsd = (next, e.X, e.Y);
                     }
                     break;
             }
@@ -320,7 +319,7 @@ public sealed class SpeedEngine
 
         // Outside the lock for the same deadlock reason as Notify.
         if (notifyDefault is { } nd) DefaultSpeedChanged?.Invoke(nd);
-        if (notifyDef is var (def, x1, y1)) SpeedOsdRequested?.Invoke(def, x1, y1);
+        if (notifyOsd is var (speed, x, y)) SpeedOsdRequested?.Invoke(speed, x, y);
         Notify(notifyState);
         return swallow;
     }
