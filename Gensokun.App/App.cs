@@ -1,4 +1,3 @@
-using System.Text.Json;
 using Gensokun.App.Shell;
 using Gensokun.Core;
 using Gensokun.Core.Engine;
@@ -194,7 +193,7 @@ public partial class App : Application
         var dialog = new ContentDialog
         {
             Title = Strings.Get("HookError_Title"),
-            Content = new Microsoft.UI.Xaml.Controls.TextBlock
+            Content = new TextBlock
             {
                 Text = Strings.Format("HookError_Body", message),
                 TextWrapping = TextWrapping.Wrap

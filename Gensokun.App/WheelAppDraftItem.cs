@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using Gensokun.Core.Engine;
 using Microsoft.UI.Xaml.Media;
 
 namespace Gensokun.App;
@@ -16,7 +17,7 @@ public sealed class WheelAppDraftItem : INotifyPropertyChanged
     /// <summary>
     /// Default of 3 lines per notch, which is slider index 2.
     /// </summary>
-    private int _scrollAmount = 3;
+    private int _scrollAmount = WheelScroll.DefaultAmount;
     private ImageSource? _icon;
 
     public WheelAppDraftItem(bool defaultOn)
